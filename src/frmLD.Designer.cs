@@ -1,0 +1,839 @@
+namespace LightingDesign
+{
+    /// <summary>
+    /// A Windows Form.
+    /// </summary>
+    public partial class frmLD : global::System.Windows.Forms.Form, global::Manco.Licensing.ILicenseKeyProvider
+    {
+        private void tCUA30update()
+        {
+            this.efcrTableAdapter.Fill(this._30efcrDataSet.efcr);
+            this.percentWallRefTableAdapter9.Fill(this._30efcrDataSet.percentWallRef);
+            this.percentCeilingRefTableAdapter.Fill(this._30efcrDataSet.percentCeilingRef);
+
+            this.cbxTcua30ecr.SelectedIndex = this.tCUA30ecr;
+            this.cbxTcua30wr.Text = this.tCUA30wr;
+            this.cbxTcua30rcr.SelectedIndex = this.tCUA30rcr;
+        }
+
+        private void cbxTcua30ecr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA30ecr = this.cbxTcua30ecr.SelectedIndex;
+            this.tCUA30update();
+        }
+
+        private void cbxTcua30wr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA30wr = this.cbxTcua30wr.Text;
+            this.tCUA30update();
+        }
+
+        private void cbxTcua30rcr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA30rcr = this.cbxTcua30rcr.SelectedIndex;
+        }
+
+        private void tCUA10update()
+        {
+            this.efcrTableAdapter1.Fill(this._10efcrDataSet.efcr);
+            this.percentWallRefTableAdapter10.Fill(this._10efcrDataSet.percentWallRef);
+            this.percentCeilingRefTableAdapter1.Fill(this._10efcrDataSet.percentCeilingRef);
+
+            this.cbxTcua10ecr.SelectedIndex = this.tCUA10ecr;
+            this.cbxTcua10wr.Text = this.tCUA10wr;
+            this.cbxTcua10rcr.SelectedIndex = this.tCUA10rcr;
+        }
+
+        private void cbxTcua10ecr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA10ecr = this.cbxTcua10ecr.SelectedIndex;
+            this.tCUA10update();
+        }
+
+        private void cbxTcua10wr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA10wr = this.cbxTcua10wr.Text;
+            this.tCUA10update();
+        }
+
+        private void cbxTcua10rcr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA10rcr = this.cbxTcua10rcr.SelectedIndex;
+        }
+
+        private void tCUA0update()
+        {
+            this.efcrTableAdapter2.Fill(this._0efcrDataSet.efcr);
+            this.percentWallRefTableAdapter11.Fill(this._0efcrDataSet.percentWallRef);
+            this.percentCeilingRefTableAdapter2.Fill(this._0efcrDataSet.percentCeilingRef);
+
+            this.cbxTcua0ecr.SelectedIndex = this.tCUA0ecr;
+            this.cbxTcua0wr.Text = this.tCUA0wr;
+            this.cbxTcua0rcr.SelectedIndex = this.tCUA0rcr;
+        }
+
+        private void cbxTcua0ecr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA0ecr = this.cbxTcua0ecr.SelectedIndex;
+            this.tCUA0update();
+        }
+
+        private void cbxTcua0wr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA0wr = this.cbxTcua0wr.Text;
+            this.tCUA0update();
+        }
+
+        private void cbxTcua0rcr_SelectionChangeCommitted(object sender, global::System.EventArgs e)
+        {
+            this.tCUA0rcr = this.cbxTcua0rcr.SelectedIndex;
+        }
+
+        private void tI1update()
+        {
+            if (this.tbxTiI1x.Text != "" && this.tbxTiI1x.Text != "." && this.tbxTiI1x.Text != "-" && this.tbxTiI1x.Text != "-.")
+            {
+                this.tI1x = global::System.Convert.ToDouble(this.tbxTiI1x.Text);
+            }
+            else
+            {
+                this.tI1x = 0;
+            }
+            if (this.tbxTiI1x1.Text != "" && this.tbxTiI1x1.Text != "." && this.tbxTiI1x1.Text != "-" && this.tbxTiI1x1.Text != "-.")
+            {
+                this.tI1x1 = global::System.Convert.ToDouble(this.tbxTiI1x1.Text);
+            }
+            else
+            {
+                this.tI1x1 = 0;
+            }
+            if (this.tbxTiI1x2.Text != "" && this.tbxTiI1x2.Text != "." && this.tbxTiI1x2.Text != "-" && this.tbxTiI1x2.Text != "-.")
+            {
+                this.tI1x2 = global::System.Convert.ToDouble(this.tbxTiI1x2.Text);
+            }
+            else
+            {
+                this.tI1x2 = 0;
+            }
+            if (this.tbxTiI1y1.Text != "" && this.tbxTiI1y1.Text != "." && this.tbxTiI1y1.Text != "-" && this.tbxTiI1y1.Text != "-.")
+            {
+                this.tI1y1 = global::System.Convert.ToDouble(this.tbxTiI1y1.Text);
+            }
+            else
+            {
+                this.tI1y1 = 0;
+            }
+            if (this.tbxTiI1y2.Text != "" && this.tbxTiI1y2.Text != "." && this.tbxTiI1y2.Text != "-" && this.tbxTiI1y2.Text != "-.")
+            {
+                this.tI1y2 = global::System.Convert.ToDouble(this.tbxTiI1y2.Text);
+            }
+            else
+            {
+                this.tI1y2 = 0;
+            }
+
+            if (this.tbxTiI1x.Text != "" && this.tbxTiI1x.Text != "." && this.tbxTiI1x.Text != "-" && this.tbxTiI1x.Text != "-." &&
+                this.tbxTiI1x1.Text != "" && this.tbxTiI1x1.Text != "." && this.tbxTiI1x1.Text != "-" && this.tbxTiI1x1.Text != "-." &&
+                this.tbxTiI1x2.Text != "" && this.tbxTiI1x2.Text != "." && this.tbxTiI1x2.Text != "-" && this.tbxTiI1x2.Text != "-." &&
+                this.tbxTiI1y1.Text != "" && this.tbxTiI1y1.Text != "." && this.tbxTiI1y1.Text != "-" && this.tbxTiI1y1.Text != "-." &&
+                this.tbxTiI1y2.Text != "" && this.tbxTiI1y2.Text != "." && this.tbxTiI1y2.Text != "-" && this.tbxTiI1y2.Text != "-.")
+            {
+                this.tI1y = global::System.Math.Round(this.tI1y1 + ((this.tI1x - this.tI1x1) * ((this.tI1y2 - this.tI1y1) / (this.tI1x2 - this.tI1x1))), 3,
+                    global::System.MidpointRounding.AwayFromZero);
+                this.lblTiI1y.Text = this.tI1y.ToString();
+            }
+            else
+            {
+                this.lblTiI1y.Text = "0";
+            }
+        }
+        private void tI2update()
+        {
+            if (this.tbxTiI2x.Text != "" && this.tbxTiI2x.Text != "." && this.tbxTiI2x.Text != "-" && this.tbxTiI2x.Text != "-.")
+            {
+                this.tI2x = global::System.Convert.ToDouble(this.tbxTiI2x.Text);
+            }
+            else
+            {
+                this.tI2x = 0;
+            }
+            if (this.tbxTiI2x1.Text != "" && this.tbxTiI2x1.Text != "." && this.tbxTiI2x1.Text != "-" && this.tbxTiI2x1.Text != "-.")
+            {
+                this.tI2x1 = global::System.Convert.ToDouble(this.tbxTiI2x1.Text);
+            }
+            else
+            {
+                this.tI2x1 = 0;
+            }
+            if (this.tbxTiI2x2.Text != "" && this.tbxTiI2x2.Text != "." && this.tbxTiI2x2.Text != "-" && this.tbxTiI2x2.Text != "-.")
+            {
+                this.tI2x2 = global::System.Convert.ToDouble(this.tbxTiI2x2.Text);
+            }
+            else
+            {
+                this.tI2x2 = 0;
+            }
+            if (this.tbxTiI2y1.Text != "" && this.tbxTiI2y1.Text != "." && this.tbxTiI2y1.Text != "-" && this.tbxTiI2y1.Text != "-.")
+            {
+                this.tI2y1 = global::System.Convert.ToDouble(this.tbxTiI2y1.Text);
+            }
+            else
+            {
+                this.tI2y1 = 0;
+            }
+            if (this.tbxTiI2y2.Text != "" && this.tbxTiI2y2.Text != "." && this.tbxTiI2y2.Text != "-" && this.tbxTiI2y2.Text != "-.")
+            {
+                this.tI2y2 = global::System.Convert.ToDouble(this.tbxTiI2y2.Text);
+            }
+            else
+            {
+                this.tI2y2 = 0;
+            }
+
+            if (this.tbxTiI2x.Text != "" && this.tbxTiI2x.Text != "." && this.tbxTiI2x.Text != "-" && this.tbxTiI2x.Text != "-." &&
+                this.tbxTiI2x1.Text != "" && this.tbxTiI2x1.Text != "." && this.tbxTiI2x1.Text != "-" && this.tbxTiI2x1.Text != "-." &&
+                this.tbxTiI2x2.Text != "" && this.tbxTiI2x2.Text != "." && this.tbxTiI2x2.Text != "-" && this.tbxTiI2x2.Text != "-." &&
+                this.tbxTiI2y1.Text != "" && this.tbxTiI2y1.Text != "." && this.tbxTiI2y1.Text != "-" && this.tbxTiI2y1.Text != "-." &&
+                this.tbxTiI2y2.Text != "" && this.tbxTiI2y2.Text != "." && this.tbxTiI2y2.Text != "-" && this.tbxTiI2y2.Text != "-.")
+            {
+                this.tI2y = global::System.Math.Round(this.tI2y1 + ((this.tI2x - this.tI2x1) * ((this.tI2y2 - this.tI2y1) / (this.tI2x2 - this.tI2x1))), 3,
+                    global::System.MidpointRounding.AwayFromZero);
+                this.lblTiI2y.Text = this.tI2y.ToString();
+            }
+            else
+            {
+                this.lblTiI2y.Text = "0";
+            }
+        }
+        private void tI3update()
+        {
+            if (this.tbxTiI3x.Text != "" && this.tbxTiI3x.Text != "." && this.tbxTiI3x.Text != "-" && this.tbxTiI3x.Text != "-.")
+            {
+                this.tI3x = global::System.Convert.ToDouble(this.tbxTiI3x.Text);
+            }
+            else
+            {
+                this.tI3x = 0;
+            }
+            if (this.tbxTiI3x1.Text != "" && this.tbxTiI3x1.Text != "." && this.tbxTiI3x1.Text != "-" && this.tbxTiI3x1.Text != "-.")
+            {
+                this.tI3x1 = global::System.Convert.ToDouble(this.tbxTiI3x1.Text);
+            }
+            else
+            {
+                this.tI3x1 = 0;
+            }
+            if (this.tbxTiI3x2.Text != "" && this.tbxTiI3x2.Text != "." && this.tbxTiI3x2.Text != "-" && this.tbxTiI3x2.Text != "-.")
+            {
+                this.tI3x2 = global::System.Convert.ToDouble(this.tbxTiI3x2.Text);
+            }
+            else
+            {
+                this.tI3x2 = 0;
+            }
+            if (this.tbxTiI3y1.Text != "" && this.tbxTiI3y1.Text != "." && this.tbxTiI3y1.Text != "-" && this.tbxTiI3y1.Text != "-.")
+            {
+                this.tI3y1 = global::System.Convert.ToDouble(this.tbxTiI3y1.Text);
+            }
+            else
+            {
+                this.tI3y1 = 0;
+            }
+            if (this.tbxTiI3y2.Text != "" && this.tbxTiI3y2.Text != "." && this.tbxTiI3y2.Text != "-" && this.tbxTiI3y2.Text != "-.")
+            {
+                this.tI3y2 = global::System.Convert.ToDouble(this.tbxTiI3y2.Text);
+            }
+            else
+            {
+                this.tI3y2 = 0;
+            }
+
+            if (this.tbxTiI3x.Text != "" && this.tbxTiI3x.Text != "." && this.tbxTiI3x.Text != "-" && this.tbxTiI3x.Text != "-." &&
+                this.tbxTiI3x1.Text != "" && this.tbxTiI3x1.Text != "." && this.tbxTiI3x1.Text != "-" && this.tbxTiI3x1.Text != "-." &&
+                this.tbxTiI3x2.Text != "" && this.tbxTiI3x2.Text != "." && this.tbxTiI3x2.Text != "-" && this.tbxTiI3x2.Text != "-." &&
+                this.tbxTiI3y1.Text != "" && this.tbxTiI3y1.Text != "." && this.tbxTiI3y1.Text != "-" && this.tbxTiI3y1.Text != "-." &&
+                this.tbxTiI3y2.Text != "" && this.tbxTiI3y2.Text != "." && this.tbxTiI3y2.Text != "-" && this.tbxTiI3y2.Text != "-.")
+            {
+                this.tI3y = global::System.Math.Round(this.tI3y1 + ((this.tI3x - this.tI3x1) * ((this.tI3y2 - this.tI3y1) / (this.tI3x2 - this.tI3x1))), 3,
+                    global::System.MidpointRounding.AwayFromZero);
+                this.lblTiI3y.Text = this.tI3y.ToString();
+            }
+            else
+            {
+                this.lblTiI3y.Text = "0";
+            }
+        }
+        private void tI4update()
+        {
+            if (this.tbxTiI4x.Text != "" && this.tbxTiI4x.Text != "." && this.tbxTiI4x.Text != "-" && this.tbxTiI4x.Text != "-.")
+            {
+                this.tI4x = global::System.Convert.ToDouble(this.tbxTiI4x.Text);
+            }
+            else
+            {
+                this.tI4x = 0;
+            }
+            if (this.tbxTiI4x1.Text != "" && this.tbxTiI4x1.Text != "." && this.tbxTiI4x1.Text != "-" && this.tbxTiI4x1.Text != "-.")
+            {
+                this.tI4x1 = global::System.Convert.ToDouble(this.tbxTiI4x1.Text);
+            }
+            else
+            {
+                this.tI4x1 = 0;
+            }
+            if (this.tbxTiI4x2.Text != "" && this.tbxTiI4x2.Text != "." && this.tbxTiI4x2.Text != "-" && this.tbxTiI4x2.Text != "-.")
+            {
+                this.tI4x2 = global::System.Convert.ToDouble(this.tbxTiI4x2.Text);
+            }
+            else
+            {
+                this.tI4x2 = 0;
+            }
+            if (this.tbxTiI4y1.Text != "" && this.tbxTiI4y1.Text != "." && this.tbxTiI4y1.Text != "-" && this.tbxTiI4y1.Text != "-.")
+            {
+                this.tI4y1 = global::System.Convert.ToDouble(this.tbxTiI4y1.Text);
+            }
+            else
+            {
+                this.tI4y1 = 0;
+            }
+            if (this.tbxTiI4y2.Text != "" && this.tbxTiI4y2.Text != "." && this.tbxTiI4y2.Text != "-" && this.tbxTiI4y2.Text != "-.")
+            {
+                this.tI4y2 = global::System.Convert.ToDouble(this.tbxTiI4y2.Text);
+            }
+            else
+            {
+                this.tI4y2 = 0;
+            }
+
+            if (this.tbxTiI4x.Text != "" && this.tbxTiI4x.Text != "." && this.tbxTiI4x.Text != "-" && this.tbxTiI4x.Text != "-." &&
+                this.tbxTiI4x1.Text != "" && this.tbxTiI4x1.Text != "." && this.tbxTiI4x1.Text != "-" && this.tbxTiI4x1.Text != "-." &&
+                this.tbxTiI4x2.Text != "" && this.tbxTiI4x2.Text != "." && this.tbxTiI4x2.Text != "-" && this.tbxTiI4x2.Text != "-." &&
+                this.tbxTiI4y1.Text != "" && this.tbxTiI4y1.Text != "." && this.tbxTiI4y1.Text != "-" && this.tbxTiI4y1.Text != "-." &&
+                this.tbxTiI4y2.Text != "" && this.tbxTiI4y2.Text != "." && this.tbxTiI4y2.Text != "-" && this.tbxTiI4y2.Text != "-.")
+            {
+                this.tI4y = global::System.Math.Round(this.tI4y1 + ((this.tI4x - this.tI4x1) * ((this.tI4y2 - this.tI4y1) / (this.tI4x2 - this.tI4x1))), 3,
+                    global::System.MidpointRounding.AwayFromZero);
+                this.lblTiI4y.Text = this.tI4y.ToString();
+            }
+            else
+            {
+                this.lblTiI4y.Text = "0";
+            }
+        }
+        private void tbxTiI1x1_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI1x1.SelectAll();
+        }
+
+        private void tbxTiI1x1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI1x1_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI1x1.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI1update();
+            return;
+        }
+
+        private void tbxTiI1y1_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI1y1.SelectAll();
+        }
+
+        private void tbxTiI1y1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI1y1_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI1y1.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI1update();
+            return;
+        }
+
+        private void tbxTiI1x_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI1x.SelectAll();
+        }
+
+        private void tbxTiI1x_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI1x_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI1x.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI1update();
+            return;
+        }
+
+        private void tbxTiI1x2_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI1x2.SelectAll();
+        }
+
+        private void tbxTiI1x2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI1x2_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI1x2.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI1update();
+            return;
+        }
+
+        private void tbxTiI1y2_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI1y2.SelectAll();
+        }
+
+        private void tbxTiI1y2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI1y2_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI1y2.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI1update();
+            return;
+        }
+
+        private void tbxTiI2x1_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI2x1.SelectAll();
+        }
+
+        private void tbxTiI2x1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI2x1_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI2x1.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI2update();
+            return;
+        }
+
+        private void tbxTiI2y1_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI2y1.SelectAll();
+        }
+
+        private void tbxTiI2y1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI2y1_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI2y1.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI2update();
+            return;
+        }
+
+        private void tbxTiI2x_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI2x.SelectAll();
+        }
+
+        private void tbxTiI2x_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI2x_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI2x.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI2update();
+            return;
+        }
+
+        private void tbxTiI2x2_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI2x2.SelectAll();
+        }
+
+        private void tbxTiI2x2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI2x2_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI2x2.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI2update();
+            return;
+        }
+
+        private void tbxTiI2y2_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI2y2.SelectAll();
+        }
+
+        private void tbxTiI2y2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI2y2_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI2y2.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI2update();
+            return;
+        }
+
+        private void tbxTiI3x1_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI3x1.SelectAll();
+        }
+
+        private void tbxTiI3x1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI3x1_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI3x1.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI3update();
+            return;
+        }
+
+        private void tbxTiI3y1_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI3y1.SelectAll();
+        }
+
+        private void tbxTiI3y1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI3y1_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI3y1.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI3update();
+            return;
+        }
+
+        private void tbxTiI3x_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI3x.SelectAll();
+        }
+
+        private void tbxTiI3x_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI3x_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI3x.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI3update();
+            return;
+        }
+
+        private void tbxTiI3x2_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI3x2.SelectAll();
+        }
+
+        private void tbxTiI3x2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI3x2_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI3x2.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI3update();
+            return;
+        }
+
+        private void tbxTiI3y2_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI3y2.SelectAll();
+        }
+
+        private void tbxTiI3y2_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI3y2_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI3y2.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI3update();
+            return;
+        }
+
+        private void tbxTiI4x1_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI4x1.SelectAll();
+        }
+
+        private void tbxTiI4x1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+
+        private void tbxTiI4x1_TextChanged(object sender, global::System.EventArgs e)
+        {
+            if (global::System.Text.RegularExpressions.Regex.IsMatch(this.tbxTiI4x1.Text, "[0-9]*[.][0-9]*[.][0-9]*" + "|[0-9.]+[-]" + "|[0-9.]*[-][0-9.]*[-][0-9.]*" + "|[^0-9.-]"))
+            {
+                global::System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
+                    global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
+            }
+            this.tI4update();
+            return;
+        }
+
+        private void tbxTiI4y1_Click(object sender, global::System.EventArgs e)
+        {
+            this.tbxTiI4y1.SelectAll();
+        }
+
+        private void tbxTiI4y1_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8 || e.KeyChar == '-')
+            {
+                e.Handled = false;
+                return;
+            }
+            else
+            {
+                e.Handled = true;
+                return;
+            }
+        }
+    }
+}
