@@ -60,8 +60,8 @@ namespace LightingDesign
             // 
             // usefcBindingSource
             // 
-            this.usefcBindingSource.DataMember = "Usefc";
             this.usefcBindingSource.DataSource = this.useBindingSource;
+            this.usefcBindingSource.DataMember = "Usefc";
             // 
             // useBindingSource
             // 
@@ -443,8 +443,8 @@ namespace LightingDesign
             // 
             // finishRefectanceBindingSource
             // 
-            this.finishRefectanceBindingSource.DataMember = "FinishRefectance";
             this.finishRefectanceBindingSource.DataSource = this.finishBindingSource;
+            this.finishRefectanceBindingSource.DataMember = "FinishRefectance";
             // 
             // finishBindingSource
             // 
@@ -568,13 +568,13 @@ namespace LightingDesign
             // 
             // percentWallRefeffectiveCeilingRefBindingSource
             // 
-            this.percentWallRefeffectiveCeilingRefBindingSource.DataMember = "percentWallRefeffectiveCeilingRef";
             this.percentWallRefeffectiveCeilingRefBindingSource.DataSource = this.percentBaseRefpercentWallRefBindingSource;
+            this.percentWallRefeffectiveCeilingRefBindingSource.DataMember = "percentWallRefeffectiveCeilingRef";
             // 
             // percentBaseRefpercentWallRefBindingSource
             // 
-            this.percentBaseRefpercentWallRefBindingSource.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource.DataSource = this.percentBaseRefBindingSource;
+            this.percentBaseRefpercentWallRefBindingSource.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource
             // 
@@ -746,13 +746,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource14
             // 
-            this.percentWallRefcuBindingSource14.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource14.DataSource = this.percentBaseRefpercentWallRefBindingSource15;
+            this.percentWallRefcuBindingSource14.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource15
             // 
-            this.percentBaseRefpercentWallRefBindingSource15.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource15.DataSource = this.percentBaseRefBindingSource12;
+            this.percentBaseRefpercentWallRefBindingSource15.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource12
             // 
@@ -893,13 +893,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource12
             // 
-            this.percentWallRefcuBindingSource12.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource12.DataSource = this.percentBaseRefpercentWallRefBindingSource13;
+            this.percentWallRefcuBindingSource12.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource13
             // 
-            this.percentBaseRefpercentWallRefBindingSource13.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource13.DataSource = this.percentBaseRefBindingSource10;
+            this.percentBaseRefpercentWallRefBindingSource13.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource10
             // 
@@ -1040,13 +1040,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource13
             // 
-            this.percentWallRefcuBindingSource13.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource13.DataSource = this.percentBaseRefpercentWallRefBindingSource14;
+            this.percentWallRefcuBindingSource13.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource14
             // 
-            this.percentBaseRefpercentWallRefBindingSource14.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource14.DataSource = this.percentBaseRefBindingSource11;
+            this.percentBaseRefpercentWallRefBindingSource14.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource11
             // 

@@ -53,13 +53,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource11
             // 
-            this.percentWallRefcuBindingSource11.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource11.DataSource = this.percentBaseRefpercentWallRefBindingSource12;
+            this.percentWallRefcuBindingSource11.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource12
             // 
-            this.percentBaseRefpercentWallRefBindingSource12.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource12.DataSource = this.percentBaseRefBindingSource9;
+            this.percentBaseRefpercentWallRefBindingSource12.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource9
             // 
@@ -197,13 +197,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource7
             // 
-            this.percentWallRefcuBindingSource7.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource7.DataSource = this.percentBaseRefpercentWallRefBindingSource8;
+            this.percentWallRefcuBindingSource7.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource8
             // 
-            this.percentBaseRefpercentWallRefBindingSource8.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource8.DataSource = this.percentBaseRefBindingSource8;
+            this.percentBaseRefpercentWallRefBindingSource8.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource8
             // 
@@ -341,13 +341,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource3
             // 
-            this.percentWallRefcuBindingSource3.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource3.DataSource = this.percentBaseRefpercentWallRefBindingSource4;
+            this.percentWallRefcuBindingSource3.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource4
             // 
-            this.percentBaseRefpercentWallRefBindingSource4.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource4.DataSource = this.percentBaseRefBindingSource4;
+            this.percentBaseRefpercentWallRefBindingSource4.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource4
             // 
@@ -485,13 +485,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource6
             // 
-            this.percentWallRefcuBindingSource6.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource6.DataSource = this.percentBaseRefpercentWallRefBindingSource7;
+            this.percentWallRefcuBindingSource6.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource7
             // 
-            this.percentBaseRefpercentWallRefBindingSource7.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource7.DataSource = this.percentBaseRefBindingSource7;
+            this.percentBaseRefpercentWallRefBindingSource7.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource7
             // 
@@ -629,13 +629,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource2
             // 
-            this.percentWallRefcuBindingSource2.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource2.DataSource = this.percentBaseRefpercentWallRefBindingSource3;
+            this.percentWallRefcuBindingSource2.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource3
             // 
-            this.percentBaseRefpercentWallRefBindingSource3.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource3.DataSource = this.percentBaseRefBindingSource3;
+            this.percentBaseRefpercentWallRefBindingSource3.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource3
             // 
@@ -773,13 +773,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource5
             // 
-            this.percentWallRefcuBindingSource5.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource5.DataSource = this.percentBaseRefpercentWallRefBindingSource6;
+            this.percentWallRefcuBindingSource5.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource6
             // 
-            this.percentBaseRefpercentWallRefBindingSource6.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource6.DataSource = this.percentBaseRefBindingSource6;
+            this.percentBaseRefpercentWallRefBindingSource6.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource6
             // 
@@ -917,13 +917,13 @@ namespace LightingDesign
             // 
             // percentWallRefcuBindingSource
             // 
-            this.percentWallRefcuBindingSource.DataMember = "percentWallRefcu";
             this.percentWallRefcuBindingSource.DataSource = this.percentBaseRefpercentWallRefBindingSource1;
+            this.percentWallRefcuBindingSource.DataMember = "percentWallRefcu";
             // 
             // percentBaseRefpercentWallRefBindingSource1
             // 
-            this.percentBaseRefpercentWallRefBindingSource1.DataMember = "percentBaseRefpercentWallRef";
             this.percentBaseRefpercentWallRefBindingSource1.DataSource = this.percentBaseRefBindingSource1;
+            this.percentBaseRefpercentWallRefBindingSource1.DataMember = "percentBaseRefpercentWallRef";
             // 
             // percentBaseRefBindingSource1
             // 

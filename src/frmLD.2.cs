@@ -269,6 +269,15 @@ namespace LightingDesign
             	}
             }
 
+            mainWindowLoad();
+        }
+
+        /// <summary>
+        /// The part of the start that follows the licence check: the tables are filled, the links
+        /// set, the first selections made and every result computed.
+        /// </summary>
+        private void mainWindowLoad()
+        {
             // Every table is filled before any combo box index is set below. The boxes are bound
             // to these tables, so an index set before the fill would be out of range.
             this.cuTableAdapter11.Fill(this._2x43LcuDataSet.cu);

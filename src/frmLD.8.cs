@@ -744,8 +744,8 @@ namespace LightingDesign
             // 
             // typelampsBindingSource1
             // 
-            this.typelampsBindingSource1.DataMember = "typelamps";
             this.typelampsBindingSource1.DataSource = this.typeBindingSource1;
+            this.typelampsBindingSource1.DataMember = "typelamps";
             // 
             // typeBindingSource1
             // 

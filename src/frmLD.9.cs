@@ -20,7 +20,6 @@ using LightingDesign._400w_HBcuDataSetTableAdapters;
 using LightingDesign._30efcrDataSetTableAdapters;
 using LightingDesign._10efcrDataSetTableAdapters;
 using LightingDesign._0efcrDataSetTableAdapters;
-using LightingDesign.lightingDesignUrlsDataSetTableAdapters;
 
 
 

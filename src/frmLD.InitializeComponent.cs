@@ -585,8 +585,8 @@ namespace LightingDesign {
             // 
             // typelampsBindingSource2
             // 
-            this.typelampsBindingSource2.DataMember = "typelamps";
             this.typelampsBindingSource2.DataSource = this.typeBindingSource2;
+            this.typelampsBindingSource2.DataMember = "typelamps";
             // 
             // typeBindingSource2
             // 
@@ -953,8 +953,8 @@ namespace LightingDesign {
             // 
             // typelampsBindingSource
             // 
-            this.typelampsBindingSource.DataMember = "typelamps";
             this.typelampsBindingSource.DataSource = this.typeBindingSource;
+            this.typelampsBindingSource.DataMember = "typelamps";
             // 
             // typeBindingSource
             // 

@@ -3,7 +3,6 @@ using Manco.Licensing;
 
 namespace LightingDesign
 {
-    [System.ComponentModel.LicenseProvider(typeof(Manco.Licensing.LicenseProvider))]
     public partial class frmLD : Form, ILicenseKeyProvider
     {
         /// <summary>
