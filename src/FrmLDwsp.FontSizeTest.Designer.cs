@@ -62,6 +62,7 @@ namespace LightingDesign
             // 
             this.usefcBindingSource.DataSource = this.useBindingSource;
             this.usefcBindingSource.DataMember = "Usefc";
+            this.followParent(this.useBindingSource, this.usefcBindingSource);
             // 
             // useBindingSource
             // 
@@ -445,6 +446,7 @@ namespace LightingDesign
             // 
             this.finishRefectanceBindingSource.DataSource = this.finishBindingSource;
             this.finishRefectanceBindingSource.DataMember = "FinishRefectance";
+            this.followParent(this.finishBindingSource, this.finishRefectanceBindingSource);
             // 
             // finishBindingSource
             // 

@@ -57,47 +57,47 @@ namespace LightingDesign
         private double tCRhfc = 2.5;
         private double tCRrl = 30.0;
         private double tCRrw = 20.0;
-        private int tRbr = 2;
-        private int tRwr = 3;
+        private int tRbr = 1;
+        private int tRwr = 4;
         private int tRcr = 4;
-        private int tCU1ecr = 1;
+        private int tCU1ecr = 0;
         /// <summary>
         /// The wall reflectance values are kept as text because frmLD_Load sets the matching combo
         /// boxes through Text ("50"), not SelectedIndex.
         /// </summary>
         private string tCU1wr = "50";
         private int tCU1rcr = 3;
-        private int tCU2ecr = 1;
+        private int tCU2ecr = 0;
         private string tCU2wr = "50";
         private int tCU2rcr = 3;
-        private int tCU3ecr = 1;
+        private int tCU3ecr = 0;
         private string tCU3wr = "50";
         private int tCU3rcr = 3;
-        private int tCU4ecr = 1;
+        private int tCU4ecr = 0;
         private string tCU4wr = "50";
         private int tCU4rcr = 3;
-        private int tCU5ecr = 1;
+        private int tCU5ecr = 0;
         private string tCU5wr = "50";
         private int tCU5rcr = 3;
-        private int tCU6ecr = 1;
+        private int tCU6ecr = 0;
         private string tCU6wr = "50";
         private int tCU6rcr = 3;
-        private int tCU7ecr = 1;
+        private int tCU7ecr = 0;
         private string tCU7wr = "50";
         private int tCU7rcr = 3;
-        private int tCU8ecr = 1;
+        private int tCU8ecr = 0;
         private string tCU8wr = "50";
         private int tCU8rcr = 3;
-        private int tCU9ecr = 1;
+        private int tCU9ecr = 0;
         private string tCU9wr = "50";
         private int tCU9rcr = 3;
-        private int tCU10ecr = 1;
+        private int tCU10ecr = 0;
         private string tCU10wr = "50";
         private int tCU10rcr = 3;
-        private int tCU11ecr = 1;
+        private int tCU11ecr = 0;
         private string tCU11wr = "50";
         private int tCU11rcr = 3;
-        private int tCU12ecr = 1;
+        private int tCU12ecr = 0;
         private string tCU12wr = "50";
         private int tCU12rcr = 3;
         /// <summary>
@@ -106,13 +106,13 @@ namespace LightingDesign
         /// </summary>
         private double tCUA20pValue = 0.631;
         private double tCUAcuM = 1.053;
-        private int tCUA30ecr = 1;
+        private int tCUA30ecr = 0;
         private string tCUA30wr = "50";
         private int tCUA30rcr = 2;
-        private int tCUA10ecr = 1;
+        private int tCUA10ecr = 0;
         private string tCUA10wr = "50";
         private int tCUA10rcr = 2;
-        private int tCUA0ecr = 1;
+        private int tCUA0ecr = 0;
         private string tCUA0wr = "50";
         private int tCUA0rcr = 2;
         private double tI1x = 3.13;
@@ -431,6 +431,25 @@ namespace LightingDesign
             tCUAupdate();
             tI1update();
             tI2update();
+        }
+
+        /// <summary>
+        /// Under Mono a child list keeps its row position when its parent row changes: a shorter
+        /// list then throws, and a list box bound to the child shows no row. As on .NET, the child
+        /// starts at its first row. Called after the child's DataSource is set, so the second
+        /// handler runs after the child has read its new rows.
+        /// </summary>
+        private void followParent(BindingSource parent, BindingSource child)
+        {
+            parent.CurrencyManager.CurrentChanged += delegate { child.Position = 0; };
+            parent.CurrencyManager.CurrentItemChanged += delegate
+            {
+                if (child.Count > 1)
+                {
+                    child.Position = 1;
+                    child.Position = 0;
+                }
+            };
         }
 
         private void frmLD_FormClosing(object sender, FormClosingEventArgs e)

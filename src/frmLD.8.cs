@@ -746,6 +746,7 @@ namespace LightingDesign
             // 
             this.typelampsBindingSource1.DataSource = this.typeBindingSource1;
             this.typelampsBindingSource1.DataMember = "typelamps";
+            this.followParent(this.typeBindingSource1, this.typelampsBindingSource1);
             // 
             // typeBindingSource1
             // 

@@ -587,6 +587,7 @@ namespace LightingDesign {
             // 
             this.typelampsBindingSource2.DataSource = this.typeBindingSource2;
             this.typelampsBindingSource2.DataMember = "typelamps";
+            this.followParent(this.typeBindingSource2, this.typelampsBindingSource2);
             // 
             // typeBindingSource2
             // 
@@ -955,6 +956,7 @@ namespace LightingDesign {
             // 
             this.typelampsBindingSource.DataSource = this.typeBindingSource;
             this.typelampsBindingSource.DataMember = "typelamps";
+            this.followParent(this.typeBindingSource, this.typelampsBindingSource);
             // 
             // typeBindingSource
             // 

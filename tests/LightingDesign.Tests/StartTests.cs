@@ -20,6 +20,8 @@ namespace LightingDesign.Tests
                     licenceDialog = dialog is Manco.Licensing.LicenseForm;
                     dialog.DialogResult = DialogResult.OK;
                 });
+                // The refusal ends with Application.Exit; its quit message is taken here.
+                Application.DoEvents();
 
                 Assert.True(licenceDialog);
                 Assert.Equal(new[] { "License Not Valid!\n\nwww.JalsaVik.example" }, messages);
