@@ -51,10 +51,12 @@ namespace LightingDesign.Tests
             return Get<Control>(form, name).Text;
         }
 
-        /// <summary>Types into a box, which raises its TextChanged.</summary>
+        /// <summary>Types into a box, which takes the focus first; its TextChanged is raised.</summary>
         public static void Type(object form, string name, string text)
         {
-            Get<Control>(form, name).Text = text;
+            Control box = Get<Control>(form, name);
+            box.Focus();
+            box.Text = text;
         }
 
         /// <summary>Picks a list entry as the user does, raising SelectionChangeCommitted.</summary>
@@ -64,9 +66,12 @@ namespace LightingDesign.Tests
             Call(form, name + "_SelectionChangeCommitted", form, EventArgs.Empty);
         }
 
+        /// <summary>Clicks a button; as with the mouse, the focus moves to it first.</summary>
         public static void Click(object form, string name)
         {
-            Get<Button>(form, name).PerformClick();
+            Button button = Get<Button>(form, name);
+            button.Focus();
+            button.PerformClick();
         }
 
         public static void Call(object form, string method, params object[] args)
@@ -76,34 +81,53 @@ namespace LightingDesign.Tests
 
         /// <summary>
         /// Runs the action and answers every message box it shows; a modal dialog that opens is
-        /// handed to onDialog once, which must close it. Returns the messages shown.
+        /// handed to onDialog once, which must close it. Returns the messages shown. Message boxes
+        /// have a timer of their own, as a timer does not tick again inside its own handler.
         /// </summary>
         public static List<string> Answering(DialogResult answer, Action action, Action<Form> onDialog = null)
         {
             List<string> messages = new List<string>();
             HashSet<Form> handled = new HashSet<Form>();
-            using (Timer timer = new Timer { Interval = 50 })
+            Exception failure = null;
+            using (Timer boxes = new Timer { Interval = 50 })
+            using (Timer dialogs = new Timer { Interval = 50 })
             {
-                timer.Tick += delegate
+                boxes.Tick += delegate
                 {
                     foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
                     {
                         FieldInfo text = open.GetType().GetField("msgbox_text", Private);
-                        if (text != null && !handled.Contains(open))
+                        if (text != null && handled.Add(open))
                         {
-                            handled.Add(open);
                             messages.Add((string)text.GetValue(open));
                             open.DialogResult = answer;
                         }
-                        else if (text == null && open.Modal && onDialog != null && handled.Add(open))
+                    }
+                };
+                dialogs.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (open.Modal && onDialog != null && open.GetType().GetField("msgbox_text", Private) == null && handled.Add(open))
                         {
-                            onDialog(open);
+                            try
+                            {
+                                onDialog(open);
+                            }
+                            catch (Exception error)
+                            {
+                                failure = error;
+                                open.Dispose();
+                            }
                         }
                     }
                 };
-                timer.Start();
+                boxes.Start();
+                dialogs.Start();
                 action();
             }
+            if (failure != null)
+                throw new Exception("The dialog failed", failure);
             return messages;
         }
     }
