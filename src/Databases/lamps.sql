@@ -1,6 +1,7 @@
 -- Lamp types and lamps: catalogue lumens and watts of common lamps.
-CREATE TABLE type (typeID INTEGER PRIMARY KEY, Type TEXT);
-CREATE TABLE lamps (lampID INTEGER PRIMARY KEY, typeID INTEGER, catNumber TEXT, Lumens INTEGER, Watts INTEGER);
+-- The keys are AUTOINCREMENT so that, like the Jet AutoNumber, a deleted row's id is never reused.
+CREATE TABLE type (typeID INTEGER PRIMARY KEY AUTOINCREMENT, Type TEXT);
+CREATE TABLE lamps (lampID INTEGER PRIMARY KEY AUTOINCREMENT, typeID INTEGER, catNumber TEXT, Lumens INTEGER, Watts INTEGER);
 INSERT INTO type VALUES
   (1, 'Compact Fluorescent'),
   (2, 'Halogen'),

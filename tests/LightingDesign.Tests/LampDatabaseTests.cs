@@ -72,20 +72,20 @@ namespace LightingDesign.Tests
                 string found = null;
                 Ui.Answering(DialogResult.Yes, () => Ui.Click(lamps, "btnLDlampType"), dialog =>
                 {
-                    Ui.Click(dialog, "btnLTaddNew");
-                    Ui.Type(dialog, "tbxLTtype", "LED");
-                    Ui.Click(dialog, "btnLTsave");
-
                     Ui.Type(dialog, "tbxLTfind", "T5H");
                     Ui.Click(dialog, "btnLTfind");
                     found = Ui.Text(dialog, "tbxLTtype");
-                    Ui.Click(dialog, "btnLTedit");
-                    Ui.Type(dialog, "tbxLTtype", "T5 HO");
-                    Ui.Click(dialog, "btnLTsave");
+                    Ui.Click(dialog, "btnLTdelete");
 
                     Ui.Type(dialog, "tbxLTfind", "Hal");
                     Ui.Click(dialog, "btnLTfind");
-                    Ui.Click(dialog, "btnLTdelete");
+                    Ui.Click(dialog, "btnLTedit");
+                    Ui.Type(dialog, "tbxLTtype", "Tungsten Halogen");
+                    Ui.Click(dialog, "btnLTsave");
+
+                    Ui.Click(dialog, "btnLTaddNew");
+                    Ui.Type(dialog, "tbxLTtype", "LED");
+                    Ui.Click(dialog, "btnLTsave");
                     Ui.Click(dialog, "btnLTdone");
                 });
 
@@ -99,8 +99,10 @@ namespace LightingDesign.Tests
             string[] types = new lampsDataSet().type.Rows.Cast<System.Data.DataRow>().Select(row => (string)row["Type"]).ToArray();
             Assert.Equal(8, types.Length);
             Assert.Contains("LED", types);
-            Assert.Contains("T5 HO", types);
-            Assert.DoesNotContain("Halogen", types);
+            Assert.Contains("Tungsten Halogen", types);
+            Assert.DoesNotContain("T5HO", types);
+            // T5HO had the largest id; as with Jet's AutoNumber, LED must not get it and its lamps
+            Assert.Empty(Lamps(new lampsDataSet(), "LED"));
         }
     }
 }
