@@ -493,18 +493,29 @@ namespace LightingDesign
         #endregion
 
         #region lighting controls
+        /// <summary>
+        /// Reads a number box with a point for the decimal mark, whatever the culture. Text that is
+        /// no number, such as a second point left after the warning, was rejected, so the previous
+        /// value stays in use.
+        /// </summary>
+        private double textToDouble(string text, double previous)
+        {
+            double value;
+            return double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value) ? value : previous;
+        }
+
         private void fUpdate()
         {
-            if (tbxFrl.Text != "" && tbxFrl.Text != ".") { Frl = Convert.ToDouble(tbxFrl.Text); } else { Frl = 0.0; } // room length
-            if (tbxFrw.Text != "" && tbxFrw.Text != ".") { Frw = Convert.ToDouble(tbxFrw.Text); } else { Frw = 0.0; } // room width
-            if (tbxFcou.Text != "" && tbxFcou.Text != ".") { Fcou = Convert.ToDouble(tbxFcou.Text); } else { Fcou = 0.0; } // luminaire utilization factor 
-            if (tbxFlampLF.Text != "" && tbxFlampLF.Text != ".") { Fllf = Convert.ToDouble(tbxFlampLF.Text); } else { Fllf = 0.0; } // light loss factor
+            if (tbxFrl.Text != "" && tbxFrl.Text != ".") { Frl = textToDouble(tbxFrl.Text, Frl); } else { Frl = 0.0; } // room length
+            if (tbxFrw.Text != "" && tbxFrw.Text != ".") { Frw = textToDouble(tbxFrw.Text, Frw); } else { Frw = 0.0; } // room width
+            if (tbxFcou.Text != "" && tbxFcou.Text != ".") { Fcou = textToDouble(tbxFcou.Text, Fcou); } else { Fcou = 0.0; } // luminaire utilization factor 
+            if (tbxFlampLF.Text != "" && tbxFlampLF.Text != ".") { Fllf = textToDouble(tbxFlampLF.Text, Fllf); } else { Fllf = 0.0; } // light loss factor
             // A cleared NumericUpDown has empty Text while Value still holds the old number.
             // Checking Text first makes a cleared box count as 0.
             if (nudFlampQPF.Text != "") { if (nudFlampQPF.Value.ToString() != "0") { Flqpf = Convert.ToDouble(nudFlampQPF.Value); } else { Flqpf = 0.0; } } else { Flqpf = 0.0; }
             if (nudFmfc.Text != "") { if (nudFmfc.Value.ToString() != "0") { Fmfc = Convert.ToDouble(nudFmfc.Value); } else { Fmfc = 0.0; } } else { Fmfc = 0.0; } // maintaince factor (design criteria)
-            if (tbxFlumens.Text != "" && tbxFlumens.Text != ".") { Flpl = Convert.ToDouble(tbxFlumens.Text); } else { Flpl = 0.0; }
-            if (tbxFwatts.Text != "" && tbxFwatts.Text != ".") { Flw = Convert.ToDouble(tbxFwatts.Text); } else { Flw = 0.0; }
+            if (tbxFlumens.Text != "" && tbxFlumens.Text != ".") { Flpl = textToDouble(tbxFlumens.Text, Flpl); } else { Flpl = 0.0; }
+            if (tbxFwatts.Text != "" && tbxFwatts.Text != ".") { Flw = textToDouble(tbxFwatts.Text, Flw); } else { Flw = 0.0; }
 
             // Any zero in the divisor gives Infinity or NaN rather than an exception. The check
             // below turns both into "N/A" because every input must be positive.

@@ -56,25 +56,25 @@ namespace LightingDesign {
             }
 
             if (tbxCamps.Text != "" && tbxCamps.Text != ".") {
-                Camps = Convert.ToDouble(tbxCamps.Text);
+                Camps = textToDouble(tbxCamps.Text, Camps);
             } else {
                 Camps = 0;
             }
 
             if (tbxCvolts.Text != "" && tbxCvolts.Text != ".") {
-                Cvolts = Convert.ToDouble(tbxCvolts.Text);
+                Cvolts = textToDouble(tbxCvolts.Text, Cvolts);
             } else {
                 Cvolts = 0;
             }
 
             if (tbxClumens.Text != "" && tbxClumens.Text != "0") {
-                Clpl = Convert.ToDouble(tbxClumens.Text);
+                Clpl = textToDouble(tbxClumens.Text, Clpl);
             } else {
                 Clpl = 0;
             }
 
             if (tbxCwatts.Text != "" && tbxCwatts.Text != "0") {
-                Clw = Convert.ToDouble(tbxCwatts.Text);
+                Clw = textToDouble(tbxCwatts.Text, Clw);
             } else {
                 Clw = 0;
             }
@@ -279,25 +279,25 @@ namespace LightingDesign {
         /// </summary>
         private void fcUpdate() {
             if (tbxFCrl.Text != "" && tbxFCrl.Text != ".") {
-                FCrl = Convert.ToDouble(tbxFCrl.Text);
+                FCrl = textToDouble(tbxFCrl.Text, FCrl);
             } else {
                 FCrl = 0;
             }
 
             if (tbxFCrw.Text != "" && tbxFCrw.Text != ".") {
-                FCrw = Convert.ToDouble(tbxFCrw.Text);
+                FCrw = textToDouble(tbxFCrw.Text, FCrw);
             } else {
                 FCrw = 0;
             }
 
             if (tbxFCcou.Text != "" && tbxFCcou.Text != ".") {
-                FCcou = Convert.ToDouble(tbxFCcou.Text);
+                FCcou = textToDouble(tbxFCcou.Text, FCcou);
             } else {
                 FCcou = 0;
             }
 
             if (tbxFClampLF.Text != "" && tbxFClampLF.Text != ".") {
-                FCllf = Convert.ToDouble(tbxFClampLF.Text);
+                FCllf = textToDouble(tbxFClampLF.Text, FCllf);
             } else {
                 FCllf = 0;
             }
@@ -323,13 +323,13 @@ namespace LightingDesign {
             }
 
             if (tbxFClumens.Text != "" && tbxFClumens.Text != "0") {
-                FClpl = Convert.ToDouble(tbxFClumens.Text);
+                FClpl = textToDouble(tbxFClumens.Text, FClpl);
             } else {
                 FClpl = 0;
             }
 
             if (tbxFCwatts.Text != "" && tbxFCwatts.Text != "0") {
-                FClw = Convert.ToDouble(tbxFCwatts.Text);
+                FClw = textToDouble(tbxFCwatts.Text, FClw);
             } else {
                 FClw = 0;
             }
@@ -629,13 +629,13 @@ namespace LightingDesign {
         /// </summary>
         private void saUpdate() {
             if (tbxSAnfpr.Text != "" && tbxSAnfpr.Text != ".") {
-                SAnfpr = Convert.ToDouble(tbxSAnfpr.Text);
+                SAnfpr = textToDouble(tbxSAnfpr.Text, SAnfpr);
             } else {
                 SAnfpr = 0;
             }
 
             if (tbxSAnfpc.Text != "" && tbxSAnfpc.Text != ".") {
-                SAnfpc = Convert.ToDouble(tbxSAnfpc.Text);
+                SAnfpc = textToDouble(tbxSAnfpc.Text, SAnfpc);
             } else {
                 SAnfpc = 0;
             }
@@ -706,25 +706,25 @@ namespace LightingDesign {
         /// </summary>
         private void smasbfUpdate() {
             if (tbxSmasbfSC.Text != "" && tbxSmasbfSC.Text != ".") {
-                SmasbfSC = Convert.ToDouble(tbxSmasbfSC.Text);
+                SmasbfSC = textToDouble(tbxSmasbfSC.Text, SmasbfSC);
             } else {
                 SmasbfSC = 0;
             }
 
             if (tbxSmasbfMH.Text != "" && tbxSmasbfMH.Text != ".") {
-                SmasbfMH = Convert.ToDouble(tbxSmasbfMH.Text);
+                SmasbfMH = textToDouble(tbxSmasbfMH.Text, SmasbfMH);
             } else {
                 SmasbfMH = 0;
             }
 
             if (tbxSmasbfSC90.Text != "" && tbxSmasbfSC90.Text != ".") {
-                SmasbfSC90 = Convert.ToDouble(tbxSmasbfSC90.Text);
+                SmasbfSC90 = textToDouble(tbxSmasbfSC90.Text, SmasbfSC90);
             } else {
                 SmasbfSC90 = 0;
             }
 
             if (tbxSmasbfMH90.Text != "" && tbxSmasbfMH90.Text != ".") {
-                SmasbfMH90 = Convert.ToDouble(tbxSmasbfMH90.Text);
+                SmasbfMH90 = textToDouble(tbxSmasbfMH90.Text, SmasbfMH90);
             } else {
                 SmasbfMH90 = 0;
             }

@@ -230,15 +230,15 @@ namespace LightingDesign
         /// </summary>
         private void tCRupdate()
         {
-            if (tbxTcrHCC.Text != "" && tbxTcrHCC.Text != ".") tCRhcc = Convert.ToDouble(tbxTcrHCC.Text); else tCRhcc = 0;
+            if (tbxTcrHCC.Text != "" && tbxTcrHCC.Text != ".") tCRhcc = textToDouble(tbxTcrHCC.Text, tCRhcc); else tCRhcc = 0;
 
-            if (tbxTcrHRC.Text != "" && tbxTcrHRC.Text != ".") tCRhrc = Convert.ToDouble(tbxTcrHRC.Text); else tCRhrc = 0;
+            if (tbxTcrHRC.Text != "" && tbxTcrHRC.Text != ".") tCRhrc = textToDouble(tbxTcrHRC.Text, tCRhrc); else tCRhrc = 0;
 
-            if (tbxTcrHFC.Text != "" && tbxTcrHFC.Text != ".") tCRhfc = Convert.ToDouble(tbxTcrHFC.Text); else tCRhfc = 0;
+            if (tbxTcrHFC.Text != "" && tbxTcrHFC.Text != ".") tCRhfc = textToDouble(tbxTcrHFC.Text, tCRhfc); else tCRhfc = 0;
 
-            if (tbxTcrRL.Text != "" && tbxTcrRL.Text != ".") tCRrl = Convert.ToDouble(tbxTcrRL.Text); else tCRrl = 0;
+            if (tbxTcrRL.Text != "" && tbxTcrRL.Text != ".") tCRrl = textToDouble(tbxTcrRL.Text, tCRrl); else tCRrl = 0;
 
-            if (tbxTcrRW.Text != "" && tbxTcrRW.Text != ".") tCRrw = Convert.ToDouble(tbxTcrRW.Text); else tCRrw = 0;
+            if (tbxTcrRW.Text != "" && tbxTcrRW.Text != ".") tCRrw = textToDouble(tbxTcrRW.Text, tCRrw); else tCRrw = 0;
 
             // Room cavity ratio is 5 × cavity height × (length + width) / (length × width). For
             // example, with hrc 8, L 20 and W 10: 5 × 8 × 30 / 200 = 6. If L or W is 0, the double
@@ -981,9 +981,9 @@ namespace LightingDesign
         {
             // Empty text and a lone "." count as 0, so the guard below blanks the result rather
             // than throwing.
-            if (tbxTcuaM20pEFCR.Text != "" && tbxTcuaM20pEFCR.Text != ".") tCUA20pValue = Convert.ToDouble(tbxTcuaM20pEFCR.Text); else tCUA20pValue = 0;
+            if (tbxTcuaM20pEFCR.Text != "" && tbxTcuaM20pEFCR.Text != ".") tCUA20pValue = textToDouble(tbxTcuaM20pEFCR.Text, tCUA20pValue); else tCUA20pValue = 0;
 
-            if (tbxTcuaMcum.Text != "" && tbxTcuaMcum.Text != ".") tCUAcuM = Convert.ToDouble(tbxTcuaMcum.Text); else tCUAcuM = 0;
+            if (tbxTcuaMcum.Text != "" && tbxTcuaMcum.Text != ".") tCUAcuM = textToDouble(tbxTcuaMcum.Text, tCUAcuM); else tCUAcuM = 0;
 
             // Both factors must be positive. If either is 0 or missing, the output box is cleared
             // instead of showing 0.

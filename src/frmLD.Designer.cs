@@ -93,7 +93,7 @@ namespace LightingDesign
         {
             if (this.tbxTiI1x.Text != "" && this.tbxTiI1x.Text != "." && this.tbxTiI1x.Text != "-" && this.tbxTiI1x.Text != "-.")
             {
-                this.tI1x = global::System.Convert.ToDouble(this.tbxTiI1x.Text);
+                this.tI1x = this.textToDouble(this.tbxTiI1x.Text, this.tI1x);
             }
             else
             {
@@ -101,7 +101,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI1x1.Text != "" && this.tbxTiI1x1.Text != "." && this.tbxTiI1x1.Text != "-" && this.tbxTiI1x1.Text != "-.")
             {
-                this.tI1x1 = global::System.Convert.ToDouble(this.tbxTiI1x1.Text);
+                this.tI1x1 = this.textToDouble(this.tbxTiI1x1.Text, this.tI1x1);
             }
             else
             {
@@ -109,7 +109,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI1x2.Text != "" && this.tbxTiI1x2.Text != "." && this.tbxTiI1x2.Text != "-" && this.tbxTiI1x2.Text != "-.")
             {
-                this.tI1x2 = global::System.Convert.ToDouble(this.tbxTiI1x2.Text);
+                this.tI1x2 = this.textToDouble(this.tbxTiI1x2.Text, this.tI1x2);
             }
             else
             {
@@ -117,7 +117,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI1y1.Text != "" && this.tbxTiI1y1.Text != "." && this.tbxTiI1y1.Text != "-" && this.tbxTiI1y1.Text != "-.")
             {
-                this.tI1y1 = global::System.Convert.ToDouble(this.tbxTiI1y1.Text);
+                this.tI1y1 = this.textToDouble(this.tbxTiI1y1.Text, this.tI1y1);
             }
             else
             {
@@ -125,7 +125,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI1y2.Text != "" && this.tbxTiI1y2.Text != "." && this.tbxTiI1y2.Text != "-" && this.tbxTiI1y2.Text != "-.")
             {
-                this.tI1y2 = global::System.Convert.ToDouble(this.tbxTiI1y2.Text);
+                this.tI1y2 = this.textToDouble(this.tbxTiI1y2.Text, this.tI1y2);
             }
             else
             {
@@ -151,7 +151,7 @@ namespace LightingDesign
         {
             if (this.tbxTiI2x.Text != "" && this.tbxTiI2x.Text != "." && this.tbxTiI2x.Text != "-" && this.tbxTiI2x.Text != "-.")
             {
-                this.tI2x = global::System.Convert.ToDouble(this.tbxTiI2x.Text);
+                this.tI2x = this.textToDouble(this.tbxTiI2x.Text, this.tI2x);
             }
             else
             {
@@ -159,7 +159,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI2x1.Text != "" && this.tbxTiI2x1.Text != "." && this.tbxTiI2x1.Text != "-" && this.tbxTiI2x1.Text != "-.")
             {
-                this.tI2x1 = global::System.Convert.ToDouble(this.tbxTiI2x1.Text);
+                this.tI2x1 = this.textToDouble(this.tbxTiI2x1.Text, this.tI2x1);
             }
             else
             {
@@ -167,7 +167,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI2x2.Text != "" && this.tbxTiI2x2.Text != "." && this.tbxTiI2x2.Text != "-" && this.tbxTiI2x2.Text != "-.")
             {
-                this.tI2x2 = global::System.Convert.ToDouble(this.tbxTiI2x2.Text);
+                this.tI2x2 = this.textToDouble(this.tbxTiI2x2.Text, this.tI2x2);
             }
             else
             {
@@ -175,7 +175,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI2y1.Text != "" && this.tbxTiI2y1.Text != "." && this.tbxTiI2y1.Text != "-" && this.tbxTiI2y1.Text != "-.")
             {
-                this.tI2y1 = global::System.Convert.ToDouble(this.tbxTiI2y1.Text);
+                this.tI2y1 = this.textToDouble(this.tbxTiI2y1.Text, this.tI2y1);
             }
             else
             {
@@ -183,7 +183,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI2y2.Text != "" && this.tbxTiI2y2.Text != "." && this.tbxTiI2y2.Text != "-" && this.tbxTiI2y2.Text != "-.")
             {
-                this.tI2y2 = global::System.Convert.ToDouble(this.tbxTiI2y2.Text);
+                this.tI2y2 = this.textToDouble(this.tbxTiI2y2.Text, this.tI2y2);
             }
             else
             {
@@ -209,7 +209,7 @@ namespace LightingDesign
         {
             if (this.tbxTiI3x.Text != "" && this.tbxTiI3x.Text != "." && this.tbxTiI3x.Text != "-" && this.tbxTiI3x.Text != "-.")
             {
-                this.tI3x = global::System.Convert.ToDouble(this.tbxTiI3x.Text);
+                this.tI3x = this.textToDouble(this.tbxTiI3x.Text, this.tI3x);
             }
             else
             {
@@ -217,7 +217,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI3x1.Text != "" && this.tbxTiI3x1.Text != "." && this.tbxTiI3x1.Text != "-" && this.tbxTiI3x1.Text != "-.")
             {
-                this.tI3x1 = global::System.Convert.ToDouble(this.tbxTiI3x1.Text);
+                this.tI3x1 = this.textToDouble(this.tbxTiI3x1.Text, this.tI3x1);
             }
             else
             {
@@ -225,7 +225,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI3x2.Text != "" && this.tbxTiI3x2.Text != "." && this.tbxTiI3x2.Text != "-" && this.tbxTiI3x2.Text != "-.")
             {
-                this.tI3x2 = global::System.Convert.ToDouble(this.tbxTiI3x2.Text);
+                this.tI3x2 = this.textToDouble(this.tbxTiI3x2.Text, this.tI3x2);
             }
             else
             {
@@ -233,7 +233,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI3y1.Text != "" && this.tbxTiI3y1.Text != "." && this.tbxTiI3y1.Text != "-" && this.tbxTiI3y1.Text != "-.")
             {
-                this.tI3y1 = global::System.Convert.ToDouble(this.tbxTiI3y1.Text);
+                this.tI3y1 = this.textToDouble(this.tbxTiI3y1.Text, this.tI3y1);
             }
             else
             {
@@ -241,7 +241,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI3y2.Text != "" && this.tbxTiI3y2.Text != "." && this.tbxTiI3y2.Text != "-" && this.tbxTiI3y2.Text != "-.")
             {
-                this.tI3y2 = global::System.Convert.ToDouble(this.tbxTiI3y2.Text);
+                this.tI3y2 = this.textToDouble(this.tbxTiI3y2.Text, this.tI3y2);
             }
             else
             {
@@ -267,7 +267,7 @@ namespace LightingDesign
         {
             if (this.tbxTiI4x.Text != "" && this.tbxTiI4x.Text != "." && this.tbxTiI4x.Text != "-" && this.tbxTiI4x.Text != "-.")
             {
-                this.tI4x = global::System.Convert.ToDouble(this.tbxTiI4x.Text);
+                this.tI4x = this.textToDouble(this.tbxTiI4x.Text, this.tI4x);
             }
             else
             {
@@ -275,7 +275,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI4x1.Text != "" && this.tbxTiI4x1.Text != "." && this.tbxTiI4x1.Text != "-" && this.tbxTiI4x1.Text != "-.")
             {
-                this.tI4x1 = global::System.Convert.ToDouble(this.tbxTiI4x1.Text);
+                this.tI4x1 = this.textToDouble(this.tbxTiI4x1.Text, this.tI4x1);
             }
             else
             {
@@ -283,7 +283,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI4x2.Text != "" && this.tbxTiI4x2.Text != "." && this.tbxTiI4x2.Text != "-" && this.tbxTiI4x2.Text != "-.")
             {
-                this.tI4x2 = global::System.Convert.ToDouble(this.tbxTiI4x2.Text);
+                this.tI4x2 = this.textToDouble(this.tbxTiI4x2.Text, this.tI4x2);
             }
             else
             {
@@ -291,7 +291,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI4y1.Text != "" && this.tbxTiI4y1.Text != "." && this.tbxTiI4y1.Text != "-" && this.tbxTiI4y1.Text != "-.")
             {
-                this.tI4y1 = global::System.Convert.ToDouble(this.tbxTiI4y1.Text);
+                this.tI4y1 = this.textToDouble(this.tbxTiI4y1.Text, this.tI4y1);
             }
             else
             {
@@ -299,7 +299,7 @@ namespace LightingDesign
             }
             if (this.tbxTiI4y2.Text != "" && this.tbxTiI4y2.Text != "." && this.tbxTiI4y2.Text != "-" && this.tbxTiI4y2.Text != "-.")
             {
-                this.tI4y2 = global::System.Convert.ToDouble(this.tbxTiI4y2.Text);
+                this.tI4y2 = this.textToDouble(this.tbxTiI4y2.Text, this.tI4y2);
             }
             else
             {

@@ -24,6 +24,15 @@ namespace LightingDesign.Tests
 
                 Ui.Type(form, "tbxFlampLF", "");
                 Assert.Equal("N/A", Ui.Text(form, "lblFqof"));
+
+                // A point is the decimal mark whatever the culture
+                Ui.InCulture("de-DE", () => Ui.Type(form, "tbxFlampLF", "0.7"));
+                Assert.Equal("25", Ui.Text(form, "lblFqof"));
+
+                // A rejected entry left in its box keeps the last number when another box changes
+                Ui.Answering(DialogResult.OK, () => Ui.Type(form, "tbxFrl", "30.."));
+                Ui.Type(form, "tbxFrw", "40");
+                Assert.Equal("49", Ui.Text(form, "lblFqof"));
             }
         }
 
@@ -39,6 +48,11 @@ namespace LightingDesign.Tests
 
                 Ui.Type(form, "tbxCamps", "");
                 Assert.Equal("N/A", Ui.Text(form, "lblCqof"));
+
+                Ui.Type(form, "tbxCamps", "15");
+                Ui.Answering(DialogResult.OK, () => Ui.Type(form, "tbxCamps", "15.."));
+                Ui.Type(form, "tbxCvolts", "120");
+                Assert.Equal("13", Ui.Text(form, "lblCqof"));
             }
         }
 
@@ -60,6 +74,10 @@ namespace LightingDesign.Tests
 
                 Ui.Type(form, "tbxFCrw", "");
                 Assert.Equal("N/A", Ui.Text(form, "lblFCafc"));
+
+                Ui.Answering(DialogResult.OK, () => Ui.Type(form, "tbxFCrl", "30.."));
+                Ui.Type(form, "tbxFCrw", "40");
+                Assert.Equal("40.19", Ui.Text(form, "lblFCafc"));
             }
         }
 

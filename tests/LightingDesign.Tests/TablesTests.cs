@@ -161,6 +161,16 @@ namespace LightingDesign.Tests
 
                 Ui.Type(form, "tbxTiI3y2", "-");
                 Assert.Equal("0", Ui.Text(form, "lblTiI3y"));
+
+                // A point is the decimal mark whatever the culture
+                Ui.Type(form, "tbxTiI3y2", "20");
+                Ui.InCulture("de-DE", () => Ui.Type(form, "tbxTiI3x", "4.4"));
+                Assert.Equal("-4", Ui.Text(form, "lblTiI3y"));
+
+                // A rejected entry left in its box keeps the last number when another box changes
+                Ui.Answering(DialogResult.OK, () => Ui.Type(form, "tbxTiI3x", "4.4."));
+                Ui.Type(form, "tbxTiI3y2", "30");
+                Assert.Equal("-2", Ui.Text(form, "lblTiI3y"));
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -72,6 +73,21 @@ namespace LightingDesign.Tests
             Button button = Get<Button>(form, name);
             button.Focus();
             button.PerformClick();
+        }
+
+        /// <summary>Runs the action under another culture, as on a machine set up for it.</summary>
+        public static void InCulture(string name, Action action)
+        {
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         public static void Call(object form, string method, params object[] args)
