@@ -533,9 +533,10 @@ namespace LightingDesign {
 
                 // With the spacing of 10 above, this gives 4 fixtures per row (40 / 10) and 3 per
                 // column (30 / 10). The 4 × 3 layout can differ from the rounded-up fixture count,
-                // and the percentage below shows by how much.
-                Snfpr = Math.Round(Frl / Ssbf, 0, MidpointRounding.AwayFromZero);
-                Snfpc = Math.Round(Frw / Ssbf, 0, MidpointRounding.AwayFromZero);
+                // and the percentage below shows by how much. A side shorter than half the spacing
+                // still takes one fixture.
+                Snfpr = Math.Max(1, Math.Round(Frl / Ssbf, 0, MidpointRounding.AwayFromZero));
+                Snfpc = Math.Max(1, Math.Round(Frw / Ssbf, 0, MidpointRounding.AwayFromZero));
 
                 if (Sceiling == 0) {
                     // Open ceiling: the spacing divides the full length evenly, and the wall gap

@@ -105,6 +105,15 @@ namespace LightingDesign.Tests
 
                 Ui.Type(form, "tbxSmasbfSC", "");
                 Assert.Equal("N/A", Ui.Text(form, "tbxSmasbf"));
+
+                // A long narrow room still has a row of fixtures across its width
+                Ui.Get<RadioButton>(form, "rdoSod").Checked = true;
+                Ui.Type(form, "tbxFrl", "100");
+                Ui.Type(form, "tbxFrw", "2");
+                Assert.Equal("14", Ui.Text(form, "tbxSnfpr"));
+                Assert.Equal("1", Ui.Text(form, "tbxSnfpc"));
+                Assert.Equal("2", Ui.Text(form, "tbxScs"));
+                Assert.Equal("350 %", Ui.Text(form, "tbxSdll"));
             }
         }
     }
