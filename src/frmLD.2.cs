@@ -765,8 +765,8 @@ namespace LightingDesign
         /// <summary>
         /// Refilling the lamp tables after the dialog rebinds the combo boxes and resets their
         /// selection, so the indices are saved first and restored afterwards. This assumes the lamp
-        /// dialog left the row order unchanged. A deleted row could push a saved index out of
-        /// range.
+        /// dialog left the row order unchanged. An index that a deleted row pushed out of range
+        /// falls back to the last entry.
         /// </summary>
         private void btnFlampC_Click(object sender, EventArgs e)
         {
@@ -782,17 +782,17 @@ namespace LightingDesign
             int fclampcnInx = cbxFClampCN.SelectedIndex;
 
             // This is modal, so the tables are refilled only after the lamp dialog closes.
-            LampManager.ShowDialog();
+            LampManager.ShowDialog(); LampManager.Dispose();
 
             this.lampsTableAdapter.Fill(this.lampsDataSet.lamps);
             this.typeTableAdapter.Fill(this.lampsDataSet.type);
 
-            cbxFlampT.SelectedIndex = flampInx;
-            cbxFlampCN.SelectedIndex = flampcnInx;
-            cbxClampT.SelectedIndex = clampInx;
-            cbxClampCN.SelectedIndex = clampcnInx;
-            cbxFClampT.SelectedIndex = fclampInx;
-            cbxFClampCN.SelectedIndex = fclampcnInx;
+            cbxFlampT.SelectedIndex = Math.Min(flampInx, cbxFlampT.Items.Count - 1);
+            cbxFlampCN.SelectedIndex = Math.Min(flampcnInx, cbxFlampCN.Items.Count - 1);
+            cbxClampT.SelectedIndex = Math.Min(clampInx, cbxClampT.Items.Count - 1);
+            cbxClampCN.SelectedIndex = Math.Min(clampcnInx, cbxClampCN.Items.Count - 1);
+            cbxFClampT.SelectedIndex = Math.Min(fclampInx, cbxFClampT.Items.Count - 1);
+            cbxFClampCN.SelectedIndex = Math.Min(fclampcnInx, cbxFClampCN.Items.Count - 1);
         }
 
         #endregion

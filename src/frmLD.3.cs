@@ -250,7 +250,8 @@ namespace LightingDesign {
         /// <summary>
         /// The lamp editor is modal, so the tables are refilled only after it closes. Refilling the
         /// bound tables resets the combo boxes, so all six selected indices are saved first and put
-        /// back afterwards. This keeps the picks on the other panels as well as this one.
+        /// back afterwards. This keeps the picks on the other panels as well as this one. An index
+        /// past the end of a list that the editor shortened falls back to its last entry.
         /// </summary>
         private void btnClampC_Click(object sender, EventArgs e) {
             Lamps lamps = new Lamps();
@@ -262,15 +263,15 @@ namespace LightingDesign {
             int fclan = cbxFClampCN.SelectedIndex;
             // Blocks until the lamps dialog closes. Any lamp rows added or changed there appear
             // only through the two Fill calls below.
-            lamps.ShowDialog();
+            lamps.ShowDialog(); lamps.Dispose();
             this.lampsTableAdapter.Fill(this.lampsDataSet.lamps);
             this.typeTableAdapter.Fill(this.lampsDataSet.type);
-            cbxFlampT.SelectedIndex = fla;
-            cbxFlampCN.SelectedIndex = flan;
-            cbxClampT.SelectedIndex = cla;
-            cbxClampCN.SelectedIndex = clan;
-            cbxFClampT.SelectedIndex = fcla;
-            cbxFClampCN.SelectedIndex = fclan;
+            cbxFlampT.SelectedIndex = Math.Min(fla, cbxFlampT.Items.Count - 1);
+            cbxFlampCN.SelectedIndex = Math.Min(flan, cbxFlampCN.Items.Count - 1);
+            cbxClampT.SelectedIndex = Math.Min(cla, cbxClampT.Items.Count - 1);
+            cbxClampCN.SelectedIndex = Math.Min(clan, cbxClampCN.Items.Count - 1);
+            cbxFClampT.SelectedIndex = Math.Min(fcla, cbxFClampT.Items.Count - 1);
+            cbxFClampCN.SelectedIndex = Math.Min(fclan, cbxFClampCN.Items.Count - 1);
         }
 
         /// <summary>
@@ -509,15 +510,15 @@ namespace LightingDesign {
             int clan = cbxClampCN.SelectedIndex;
             int fcla = cbxFClampT.SelectedIndex;
             int fclan = cbxFClampCN.SelectedIndex;
-            lamps.ShowDialog();
+            lamps.ShowDialog(); lamps.Dispose();
             this.lampsTableAdapter.Fill(this.lampsDataSet.lamps);
             this.typeTableAdapter.Fill(this.lampsDataSet.type);
-            cbxFlampT.SelectedIndex = fla;
-            cbxFlampCN.SelectedIndex = flan;
-            cbxClampT.SelectedIndex = cla;
-            cbxClampCN.SelectedIndex = clan;
-            cbxFClampT.SelectedIndex = fcla;
-            cbxFClampCN.SelectedIndex = fclan;
+            cbxFlampT.SelectedIndex = Math.Min(fla, cbxFlampT.Items.Count - 1);
+            cbxFlampCN.SelectedIndex = Math.Min(flan, cbxFlampCN.Items.Count - 1);
+            cbxClampT.SelectedIndex = Math.Min(cla, cbxClampT.Items.Count - 1);
+            cbxClampCN.SelectedIndex = Math.Min(clan, cbxClampCN.Items.Count - 1);
+            cbxFClampT.SelectedIndex = Math.Min(fcla, cbxFClampT.Items.Count - 1);
+            cbxFClampCN.SelectedIndex = Math.Min(fclan, cbxFClampCN.Items.Count - 1);
         }
 
         /// <summary>

@@ -19,6 +19,8 @@ namespace LightingDesign.Tests
         {
             using (frmLD form = Ui.OpenMainWindow())
             {
+                Ui.Get<ComboBox>(form, "cbxFClampT").SelectedIndex = 6;
+                Ui.Get<ComboBox>(form, "cbxFClampCN").SelectedIndex = 3;
                 string found = null, title = null;
                 var messages = Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "btnFlampC_Click", form, EventArgs.Empty), dialog =>
                 {
@@ -41,13 +43,16 @@ namespace LightingDesign.Tests
                     Ui.Type(dialog, "tbxLDfind", "F96T8");
                     Ui.Click(dialog, "btnLDfind");
                     Ui.Click(dialog, "btnLDdelete");
+                    Ui.Type(dialog, "tbxLDfind", "F35T5");
+                    Ui.Click(dialog, "btnLDfind");
+                    Ui.Click(dialog, "btnLDdelete");
                     title = dialog.Text;
                     Ui.Click(dialog, "btnLDdone");
                 });
 
                 Assert.Equal("F32T8/735", found);
-                Assert.Equal(new[] { "Record saved.", "Record saved.", "Are you sure you want to delete this record?" }, messages);
-                Assert.EndsWith(" of 42 Records", title);
+                Assert.Equal(new[] { "Record saved.", "Record saved.", "Are you sure you want to delete this record?", "Are you sure you want to delete this record?" }, messages);
+                Assert.EndsWith(" of 41 Records", title);
 
                 string[] saved = Lamps(new lampsDataSet(), "T8");
                 Assert.Contains("F32T8/850", saved);
@@ -58,6 +63,8 @@ namespace LightingDesign.Tests
                 Assert.Equal("T8", Ui.Text(form, "cbxFlampT"));
                 Assert.Equal("F32T8/735", Ui.Text(form, "cbxFlampCN"));
                 Assert.Equal("2850", Ui.Text(form, "tbxFlumens"));
+                // The deleted lamp was the last in its list: the list keeps the one now last
+                Assert.Equal("F28T5/835", Ui.Text(form, "cbxFClampCN"));
             }
         }
 
