@@ -70,8 +70,9 @@ namespace LightingDesign
             catch (Exception error)
             {
                 MessageBox.Show(error.Message, "Error establishing Lamp Table.", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // On a load failure the state is never set, and myState stays null; any later
-                // handler that calls myState.Equals will then throw.
+                // On a load failure the state is never set, and myState stays null; nothing is
+                // bound to work on, so the form closes.
+                this.Close();
                 return;
             }
 
@@ -239,6 +240,7 @@ namespace LightingDesign
             // There's a match which is either sorted before or after current position
             // row[0] is the first record in the dataview and column1 is the first column
             lampsManager.Position = lampsTable.DefaultView.Find(row[0]["catNumber"]);
+            SetText();
         }
 
         // Escape quotes and wildcards for a LIKE filter expression
@@ -265,9 +267,9 @@ namespace LightingDesign
         private void btnLDlampType_Click(object sender, EventArgs e)
         {
             Type typeForm = new Type();
-            // The index is restored after the reload and assumes the list order is unchanged;
-            // inserting or deleting types in the dialog can shift it.
-            int pos = cbxLDtype.SelectedIndex;
+            // The type is restored by its typeID after the reload, as inserting or deleting types
+            // in the dialog can shift the list.
+            object pos = cbxLDtype.SelectedValue;
             typeForm.ShowDialog(); typeForm.Dispose();
 
             // refresh type table
@@ -280,7 +282,7 @@ namespace LightingDesign
             typeAdapter.Fill(typeTable);
             
             cbxLDtype.DataSource = typeTable;
-            cbxLDtype.SelectedIndex = pos;
+            cbxLDtype.SelectedValue = pos;
         }
 
 
@@ -362,6 +364,13 @@ namespace LightingDesign
         // Form Closing Event
         private void Lamps_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A failed load read nothing, so there is nothing to save; only the connection is released
+            if (myState == null)
+            {
+                lampsConnection.Dispose();
+                return;
+            }
+
             // check edit & add state before save
             if (myState.Equals("Edit") || myState.Equals("Add"))
             {
@@ -383,7 +392,13 @@ namespace LightingDesign
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show("Error saving database to file: \r\n" + ex.Message, "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // The changes are kept in the open form unless the user closes without them
+                if (MessageBox.Show("Error saving database to file: \r\n" + ex.Message + "\r\n\r\nClose without saving?", "Save Error",
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                {
+                    e.Cancel = true;    // prevent form closing
+                    return;
+                }
             }
 
             lampsConnection.Close();

@@ -87,8 +87,9 @@ namespace LightingDesign
             {
                 MessageBox.Show(ex.Message, "Error establishing Lamp Type table.",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // If loading fails, the state and title are not set, and typeManager stays null.
-                // Any navigation click after this would then throw.
+                // If loading fails, the state and title are not set, and typeManager stays null,
+                // so the form closes.
+                Close();
                 return;
             }
             // end initialize manager
@@ -293,6 +294,7 @@ namespace LightingDesign
                 // makes possible.
                 typeManager.Position = typeTable.DefaultView.Find(result[0]["Type"]);
             }
+            SetText();
         }
 
         #endregion
@@ -394,6 +396,14 @@ namespace LightingDesign
 
         private void Type_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A failed load read nothing, so there is nothing to save; only the connection is
+            // released.
+            if (myState == null)
+            {
+                lampsConnection.Dispose();
+                return;
+            }
+
             // Closing stays blocked while a record is being edited or added, so that an
             // uncommitted row is never half written by Update. Done is disabled in these states as
             // well.
@@ -411,16 +421,20 @@ namespace LightingDesign
                 // generates the INSERT, UPDATE and DELETE commands from the SELECT. For this to
                 // work the type table needs a primary key.
                 OleDbCommandBuilder builder = new OleDbCommandBuilder(typeAdapter);
-                // Writes every added, changed and deleted row to lamps.mdb in one go. An error is
-                // shown, but the form still closes and any unsaved changes are lost.
+                // Writes every added, changed and deleted row to lamps.mdb in one go. On an error
+                // the form stays open with the changes, unless the user closes without them.
                 typeAdapter.Update(typeTable);
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Error saving database to file: \r\n" + ex.Message,
-                     "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (MessageBox.Show("Error saving database to file: \r\n" + ex.Message + "\r\n\r\nClose without saving?",
+                     "Save Error", MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                {
+                    e.Cancel = true;
+                    return;
+                }
             }
-            // Resources are released after the save attempt, whether or not it succeeded.
+            // Resources are released once the form closes, whether or not the save succeeded.
             lampsConnection.Close();
             lampsConnection.Dispose();
             typeCommand.Dispose();

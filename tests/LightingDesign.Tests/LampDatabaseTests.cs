@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Mono.Data.Sqlite;
 using Xunit;
 
 namespace LightingDesign.Tests
@@ -12,6 +14,15 @@ namespace LightingDesign.Tests
         {
             int typeID = (int)lamps.type.Select("Type = '" + type + "'").Single()["typeID"];
             return lamps.lamps.Select("typeID = " + typeID).Select(row => (string)row["catNumber"]).ToArray();
+        }
+
+        static void Sql(string folder, string sql)
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(folder, "lamps.mdb")))
+            {
+                connection.Open();
+                new SqliteCommand(sql, connection).ExecuteNonQuery();
+            }
         }
 
         [Fact]
@@ -69,12 +80,73 @@ namespace LightingDesign.Tests
         }
 
         [Fact]
+        public void AFailedSaveKeepsEachDialogOpenWithItsChanges()
+        {
+            string folder = Ui.FreshDatabases();
+            Sql(folder, "CREATE TRIGGER refuse BEFORE INSERT ON lamps BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            using (Lamps lamps = new Lamps())
+            {
+                lamps.Show();
+                Ui.Answering(DialogResult.No, () =>
+                {
+                    Ui.Click(lamps, "btnLDaddNew");
+                    Ui.Type(lamps, "tbxLDnumber", "F32T8/850");
+                    Ui.Type(lamps, "tbxLDlumens", "3000");
+                    Ui.Type(lamps, "tbxLDwatts", "32");
+                    Ui.Click(lamps, "btnLDsave");
+                    lamps.Close();
+                });
+                Assert.True(lamps.Visible);
+
+                Sql(folder, "DROP TRIGGER refuse");
+                lamps.Close();
+                Assert.False(lamps.Visible);
+            }
+            Assert.Single(new lampsDataSet().lamps.Select("catNumber = 'F32T8/850'"));
+
+            Sql(folder, "CREATE TRIGGER refuse BEFORE INSERT ON type BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            using (Type types = new Type())
+            {
+                types.Show();
+                Ui.Answering(DialogResult.No, () =>
+                {
+                    Ui.Click(types, "btnLTaddNew");
+                    Ui.Type(types, "tbxLTtype", "LED");
+                    Ui.Click(types, "btnLTsave");
+                    types.Close();
+                });
+                Assert.True(types.Visible);
+
+                Sql(folder, "DROP TRIGGER refuse");
+                types.Close();
+                Assert.False(types.Visible);
+            }
+            Assert.Single(new lampsDataSet().type.Select("Type = 'LED'"));
+        }
+
+        [Fact]
+        public void DialogsCloseAfterAFailedLoad()
+        {
+            File.Delete(Path.Combine(Ui.FreshDatabases(), "lamps.mdb"));
+            foreach (Form dialog in new Form[] { new Lamps(), new Type() })
+                using (dialog)
+                {
+                    var messages = Ui.Answering(DialogResult.OK, () => dialog.Show());
+
+                    Assert.Single(messages);
+                    Assert.False(dialog.Visible);
+                }
+        }
+
+        [Fact]
         public void LampTypesDialogFromTheLampDatabaseAddsRenamesAndDeletesTypes()
         {
             Ui.FreshDatabases();
             using (Lamps lamps = new Lamps())
             {
                 lamps.Show();
+                Ui.Type(lamps, "tbxLDfind", "F32T8/7");
+                Ui.Click(lamps, "btnLDfind");
                 Ui.Click(lamps, "btnLDedit");
                 string found = null;
                 Ui.Answering(DialogResult.Yes, () => Ui.Click(lamps, "btnLDlampType"), dialog =>
@@ -82,6 +154,9 @@ namespace LightingDesign.Tests
                     Ui.Type(dialog, "tbxLTfind", "T5H");
                     Ui.Click(dialog, "btnLTfind");
                     found = Ui.Text(dialog, "tbxLTtype");
+                    Ui.Click(dialog, "btnLTdelete");
+                    Ui.Type(dialog, "tbxLTfind", "T12");
+                    Ui.Click(dialog, "btnLTfind");
                     Ui.Click(dialog, "btnLTdelete");
 
                     Ui.Type(dialog, "tbxLTfind", "Hal");
@@ -99,12 +174,14 @@ namespace LightingDesign.Tests
                 Assert.Equal("T5HO", found);
                 ComboBox type = Ui.Get<ComboBox>(lamps, "cbxLDtype");
                 Assert.NotEqual(-1, type.FindStringExact("LED"));
+                // The lamp keeps its type although the list has shifted and shrunk
+                Assert.Equal("T8", type.Text);
                 Ui.Click(lamps, "btnLDcancel");
                 lamps.Close();
             }
 
             string[] types = new lampsDataSet().type.Rows.Cast<System.Data.DataRow>().Select(row => (string)row["Type"]).ToArray();
-            Assert.Equal(8, types.Length);
+            Assert.Equal(7, types.Length);
             Assert.Contains("LED", types);
             Assert.Contains("Tungsten Halogen", types);
             Assert.DoesNotContain("T5HO", types);
