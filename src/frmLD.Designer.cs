@@ -136,7 +136,7 @@ namespace LightingDesign
                 this.tbxTiI1x1.Text != "" && this.tbxTiI1x1.Text != "." && this.tbxTiI1x1.Text != "-" && this.tbxTiI1x1.Text != "-." &&
                 this.tbxTiI1x2.Text != "" && this.tbxTiI1x2.Text != "." && this.tbxTiI1x2.Text != "-" && this.tbxTiI1x2.Text != "-." &&
                 this.tbxTiI1y1.Text != "" && this.tbxTiI1y1.Text != "." && this.tbxTiI1y1.Text != "-" && this.tbxTiI1y1.Text != "-." &&
-                this.tbxTiI1y2.Text != "" && this.tbxTiI1y2.Text != "." && this.tbxTiI1y2.Text != "-" && this.tbxTiI1y2.Text != "-.")
+                this.tbxTiI1y2.Text != "" && this.tbxTiI1y2.Text != "." && this.tbxTiI1y2.Text != "-" && this.tbxTiI1y2.Text != "-." && this.tI1x1 != this.tI1x2)
             {
                 this.tI1y = global::System.Math.Round(this.tI1y1 + ((this.tI1x - this.tI1x1) * ((this.tI1y2 - this.tI1y1) / (this.tI1x2 - this.tI1x1))), 3,
                     global::System.MidpointRounding.AwayFromZero);
@@ -194,7 +194,7 @@ namespace LightingDesign
                 this.tbxTiI2x1.Text != "" && this.tbxTiI2x1.Text != "." && this.tbxTiI2x1.Text != "-" && this.tbxTiI2x1.Text != "-." &&
                 this.tbxTiI2x2.Text != "" && this.tbxTiI2x2.Text != "." && this.tbxTiI2x2.Text != "-" && this.tbxTiI2x2.Text != "-." &&
                 this.tbxTiI2y1.Text != "" && this.tbxTiI2y1.Text != "." && this.tbxTiI2y1.Text != "-" && this.tbxTiI2y1.Text != "-." &&
-                this.tbxTiI2y2.Text != "" && this.tbxTiI2y2.Text != "." && this.tbxTiI2y2.Text != "-" && this.tbxTiI2y2.Text != "-.")
+                this.tbxTiI2y2.Text != "" && this.tbxTiI2y2.Text != "." && this.tbxTiI2y2.Text != "-" && this.tbxTiI2y2.Text != "-." && this.tI2x1 != this.tI2x2)
             {
                 this.tI2y = global::System.Math.Round(this.tI2y1 + ((this.tI2x - this.tI2x1) * ((this.tI2y2 - this.tI2y1) / (this.tI2x2 - this.tI2x1))), 3,
                     global::System.MidpointRounding.AwayFromZero);
@@ -252,7 +252,7 @@ namespace LightingDesign
                 this.tbxTiI3x1.Text != "" && this.tbxTiI3x1.Text != "." && this.tbxTiI3x1.Text != "-" && this.tbxTiI3x1.Text != "-." &&
                 this.tbxTiI3x2.Text != "" && this.tbxTiI3x2.Text != "." && this.tbxTiI3x2.Text != "-" && this.tbxTiI3x2.Text != "-." &&
                 this.tbxTiI3y1.Text != "" && this.tbxTiI3y1.Text != "." && this.tbxTiI3y1.Text != "-" && this.tbxTiI3y1.Text != "-." &&
-                this.tbxTiI3y2.Text != "" && this.tbxTiI3y2.Text != "." && this.tbxTiI3y2.Text != "-" && this.tbxTiI3y2.Text != "-.")
+                this.tbxTiI3y2.Text != "" && this.tbxTiI3y2.Text != "." && this.tbxTiI3y2.Text != "-" && this.tbxTiI3y2.Text != "-." && this.tI3x1 != this.tI3x2)
             {
                 this.tI3y = global::System.Math.Round(this.tI3y1 + ((this.tI3x - this.tI3x1) * ((this.tI3y2 - this.tI3y1) / (this.tI3x2 - this.tI3x1))), 3,
                     global::System.MidpointRounding.AwayFromZero);
@@ -310,7 +310,7 @@ namespace LightingDesign
                 this.tbxTiI4x1.Text != "" && this.tbxTiI4x1.Text != "." && this.tbxTiI4x1.Text != "-" && this.tbxTiI4x1.Text != "-." &&
                 this.tbxTiI4x2.Text != "" && this.tbxTiI4x2.Text != "." && this.tbxTiI4x2.Text != "-" && this.tbxTiI4x2.Text != "-." &&
                 this.tbxTiI4y1.Text != "" && this.tbxTiI4y1.Text != "." && this.tbxTiI4y1.Text != "-" && this.tbxTiI4y1.Text != "-." &&
-                this.tbxTiI4y2.Text != "" && this.tbxTiI4y2.Text != "." && this.tbxTiI4y2.Text != "-" && this.tbxTiI4y2.Text != "-.")
+                this.tbxTiI4y2.Text != "" && this.tbxTiI4y2.Text != "." && this.tbxTiI4y2.Text != "-" && this.tbxTiI4y2.Text != "-." && this.tI4x1 != this.tI4x2)
             {
                 this.tI4y = global::System.Math.Round(this.tI4y1 + ((this.tI4x - this.tI4x1) * ((this.tI4y2 - this.tI4y1) / (this.tI4x2 - this.tI4x1))), 3,
                     global::System.MidpointRounding.AwayFromZero);
