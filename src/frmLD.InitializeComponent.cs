@@ -1,1283 +1,883 @@
-namespace LightingDesign {
-    using System;
-    using System.Data;
-    using System.Drawing;
-    using System.Windows.Forms;
-    using Manco.Licensing;
-    
-    
-    public partial class frmLD : System.Windows.Forms.Form, ILicenseKeyProvider {
-        
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using Manco.Licensing;
+
+
+namespace LightingDesign
+{
+    public partial class frmLD : Form, ILicenseKeyProvider
+    {
         /// <summary>
-        /// Each tab has its own binding sources, so its lamp choice stays separate.
+        /// Layout is suspended and data components begin init before the InitializeComponentPart
+        /// calls run.
         /// </summary>
-        private void InitializeComponentPart5() {
-            this.lblTiI3x2.Location = new System.Drawing.Point(520, 33);
-            this.lblTiI3x2.Name = "lblTiI3x2";
-            this.lblTiI3x2.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI3x2.TabIndex = 0;
-            this.lblTiI3x2.Text = "Given Upper Value";
-            this.lblTiI3x2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI3y1
-            // 
-            this.lblTiI3y1.AutoSize = true;
-            this.lblTiI3y1.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI3y1.Location = new System.Drawing.Point(21, 59);
-            this.lblTiI3y1.Name = "lblTiI3y1";
-            this.lblTiI3y1.Size = new System.Drawing.Size(175, 13);
-            this.lblTiI3y1.TabIndex = 0;
-            this.lblTiI3y1.Text = "Correspondent - Given Lower Value";
-            this.lblTiI3y1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI3x1
-            // 
-            this.lblTiI3x1.AutoSize = true;
-            this.lblTiI3x1.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI3x1.Location = new System.Drawing.Point(99, 33);
-            this.lblTiI3x1.Name = "lblTiI3x1";
-            this.lblTiI3x1.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI3x1.TabIndex = 0;
-            this.lblTiI3x1.Text = "Given Lower Value";
-            this.lblTiI3x1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI3y
-            // 
-            this.lblTiI3y.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI3y.Location = new System.Drawing.Point(310, 60);
-            this.lblTiI3y.Name = "lblTiI3y";
-            this.lblTiI3y.Size = new System.Drawing.Size(98, 13);
-            this.lblTiI3y.TabIndex = 0;
-            this.lblTiI3y.Text = "0";
-            this.lblTiI3y.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // tbxTiI3y2
-            // 
-            this.tbxTiI3y2.Location = new System.Drawing.Point(414, 56);
-            this.tbxTiI3y2.Name = "tbxTiI3y2";
-            this.tbxTiI3y2.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI3y2.TabIndex = 3;
-            this.tbxTiI3y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI3y2.TextChanged += new System.EventHandler(this.tbxTiI3y2_TextChanged);
-            this.tbxTiI3y2.Click += new System.EventHandler(this.tbxTiI3y2_Click);
-            this.tbxTiI3y2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI3y2_KeyPress);
-            // 
-            // tbxTiI3y1
-            // 
-            this.tbxTiI3y1.Location = new System.Drawing.Point(202, 56);
-            this.tbxTiI3y1.Name = "tbxTiI3y1";
-            this.tbxTiI3y1.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI3y1.TabIndex = 1;
-            this.tbxTiI3y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI3y1.TextChanged += new System.EventHandler(this.tbxTiI3y1_TextChanged);
-            this.tbxTiI3y1.Click += new System.EventHandler(this.tbxTiI3y1_Click);
-            this.tbxTiI3y1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI3y1_KeyPress);
-            // 
-            // tbxTiI3x2
-            // 
-            this.tbxTiI3x2.Location = new System.Drawing.Point(414, 30);
-            this.tbxTiI3x2.Name = "tbxTiI3x2";
-            this.tbxTiI3x2.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI3x2.TabIndex = 2;
-            this.tbxTiI3x2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI3x2.TextChanged += new System.EventHandler(this.tbxTiI3x2_TextChanged);
-            this.tbxTiI3x2.Click += new System.EventHandler(this.tbxTiI3x2_Click);
-            this.tbxTiI3x2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI3x2_KeyPress);
-            // 
-            // tbxTiI3x
-            // 
-            this.tbxTiI3x.Location = new System.Drawing.Point(308, 30);
-            this.tbxTiI3x.Name = "tbxTiI3x";
-            this.tbxTiI3x.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI3x.TabIndex = 4;
-            this.tbxTiI3x.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI3x.TextChanged += new System.EventHandler(this.tbxTiI3x_TextChanged);
-            this.tbxTiI3x.Click += new System.EventHandler(this.tbxTiI3x_Click);
-            this.tbxTiI3x.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI3x_KeyPress);
-            // 
-            // tbxTiI3x1
-            // 
-            this.tbxTiI3x1.Location = new System.Drawing.Point(202, 30);
-            this.tbxTiI3x1.Name = "tbxTiI3x1";
-            this.tbxTiI3x1.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI3x1.TabIndex = 0;
-            this.tbxTiI3x1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI3x1.TextChanged += new System.EventHandler(this.tbxTiI3x1_TextChanged);
-            this.tbxTiI3x1.Click += new System.EventHandler(this.tbxTiI3x1_Click);
-            this.tbxTiI3x1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI3x1_KeyPress);
-            // 
-            // gbxTiI2
-            // 
-            this.gbxTiI2.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.gbxTiI2.Controls.Add(this.lblTiI2yL);
-            this.gbxTiI2.Controls.Add(this.lblTiI2x);
-            this.gbxTiI2.Controls.Add(this.lblTiI2y2);
-            this.gbxTiI2.Controls.Add(this.lblTiI2x2);
-            this.gbxTiI2.Controls.Add(this.lblTiI2y1);
-            this.gbxTiI2.Controls.Add(this.lblTiI2x1);
-            this.gbxTiI2.Controls.Add(this.lblTiI2y);
-            this.gbxTiI2.Controls.Add(this.tbxTiI2y2);
-            this.gbxTiI2.Controls.Add(this.tbxTiI2y1);
-            this.gbxTiI2.Controls.Add(this.tbxTiI2x2);
-            this.gbxTiI2.Controls.Add(this.tbxTiI2x);
-            this.gbxTiI2.Controls.Add(this.tbxTiI2x1);
-            this.gbxTiI2.Location = new System.Drawing.Point(24, 158);
-            this.gbxTiI2.Name = "gbxTiI2";
-            this.gbxTiI2.Size = new System.Drawing.Size(716, 104);
-            this.gbxTiI2.TabIndex = 1;
-            this.gbxTiI2.TabStop = false;
-            this.gbxTiI2.Text = "Interpolation 2";
-            // 
-            // lblTiI2yL
-            // 
-            this.lblTiI2yL.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI2yL.Location = new System.Drawing.Point(311, 77);
-            this.lblTiI2yL.Name = "lblTiI2yL";
-            this.lblTiI2yL.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI2yL.TabIndex = 0;
-            this.lblTiI2yL.Text = "Interpolated Value";
-            this.lblTiI2yL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblTiI2x
-            // 
-            this.lblTiI2x.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI2x.Location = new System.Drawing.Point(311, 14);
-            this.lblTiI2x.Name = "lblTiI2x";
-            this.lblTiI2x.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI2x.TabIndex = 0;
-            this.lblTiI2x.Text = "Actual Value";
-            this.lblTiI2x.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblTiI2y2
-            // 
-            this.lblTiI2y2.AutoSize = true;
-            this.lblTiI2y2.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI2y2.Location = new System.Drawing.Point(520, 59);
-            this.lblTiI2y2.Name = "lblTiI2y2";
-            this.lblTiI2y2.Size = new System.Drawing.Size(175, 13);
-            this.lblTiI2y2.TabIndex = 0;
-            this.lblTiI2y2.Text = "Correspondent - Given Upper Value";
-            this.lblTiI2y2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI2x2
-            // 
-            this.lblTiI2x2.AutoSize = true;
-            this.lblTiI2x2.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI2x2.Location = new System.Drawing.Point(520, 33);
-            this.lblTiI2x2.Name = "lblTiI2x2";
-            this.lblTiI2x2.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI2x2.TabIndex = 0;
-            this.lblTiI2x2.Text = "Given Upper Value";
-            this.lblTiI2x2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI2y1
-            // 
-            this.lblTiI2y1.AutoSize = true;
-            this.lblTiI2y1.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI2y1.Location = new System.Drawing.Point(21, 59);
-            this.lblTiI2y1.Name = "lblTiI2y1";
-            this.lblTiI2y1.Size = new System.Drawing.Size(175, 13);
-            this.lblTiI2y1.TabIndex = 0;
-            this.lblTiI2y1.Text = "Correspondent - Given Lower Value";
-            this.lblTiI2y1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI2x1
-            // 
-            this.lblTiI2x1.AutoSize = true;
-            this.lblTiI2x1.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI2x1.Location = new System.Drawing.Point(99, 33);
-            this.lblTiI2x1.Name = "lblTiI2x1";
-            this.lblTiI2x1.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI2x1.TabIndex = 0;
-            this.lblTiI2x1.Text = "Given Lower Value";
-            this.lblTiI2x1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI2y
-            // 
-            this.lblTiI2y.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI2y.Location = new System.Drawing.Point(310, 60);
-            this.lblTiI2y.Name = "lblTiI2y";
-            this.lblTiI2y.Size = new System.Drawing.Size(98, 13);
-            this.lblTiI2y.TabIndex = 0;
-            this.lblTiI2y.Text = "0";
-            this.lblTiI2y.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // tbxTiI2y2
-            // 
-            this.tbxTiI2y2.Location = new System.Drawing.Point(414, 56);
-            this.tbxTiI2y2.Name = "tbxTiI2y2";
-            this.tbxTiI2y2.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI2y2.TabIndex = 3;
-            this.tbxTiI2y2.Text = "1.045";
-            this.tbxTiI2y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI2y2.TextChanged += new System.EventHandler(this.tbxTiI2y2_TextChanged);
-            this.tbxTiI2y2.Click += new System.EventHandler(this.tbxTiI2y2_Click);
-            this.tbxTiI2y2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI2y2_KeyPress);
-            // 
-            // tbxTiI2y1
-            // 
-            this.tbxTiI2y1.Location = new System.Drawing.Point(202, 56);
-            this.tbxTiI2y1.Name = "tbxTiI2y1";
-            this.tbxTiI2y1.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI2y1.TabIndex = 1;
-            this.tbxTiI2y1.Text = "1.054";
-            this.tbxTiI2y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI2y1.TextChanged += new System.EventHandler(this.tbxTiI2y1_TextChanged);
-            this.tbxTiI2y1.Click += new System.EventHandler(this.tbxTiI2y1_Click);
-            this.tbxTiI2y1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI2y1_KeyPress);
-            // 
-            // tbxTiI2x2
-            // 
-            this.tbxTiI2x2.Location = new System.Drawing.Point(414, 30);
-            this.tbxTiI2x2.Name = "tbxTiI2x2";
-            this.tbxTiI2x2.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI2x2.TabIndex = 2;
-            this.tbxTiI2x2.Text = "4";
-            this.tbxTiI2x2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI2x2.TextChanged += new System.EventHandler(this.tbxTiI2x2_TextChanged);
-            this.tbxTiI2x2.Click += new System.EventHandler(this.tbxTiI2x2_Click);
-            this.tbxTiI2x2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI2x2_KeyPress);
-            // 
-            // tbxTiI2x
-            // 
-            this.tbxTiI2x.Location = new System.Drawing.Point(308, 30);
-            this.tbxTiI2x.Name = "tbxTiI2x";
-            this.tbxTiI2x.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI2x.TabIndex = 4;
-            this.tbxTiI2x.Text = "3.13";
-            this.tbxTiI2x.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI2x.TextChanged += new System.EventHandler(this.tbxTiI2x_TextChanged);
-            this.tbxTiI2x.Click += new System.EventHandler(this.tbxTiI2x_Click);
-            this.tbxTiI2x.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI2x_KeyPress);
-            // 
-            // tbxTiI2x1
-            // 
-            this.tbxTiI2x1.Location = new System.Drawing.Point(202, 30);
-            this.tbxTiI2x1.Name = "tbxTiI2x1";
-            this.tbxTiI2x1.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI2x1.TabIndex = 0;
-            this.tbxTiI2x1.Text = "3";
-            this.tbxTiI2x1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI2x1.TextChanged += new System.EventHandler(this.tbxTiI2x1_TextChanged);
-            this.tbxTiI2x1.Click += new System.EventHandler(this.tbxTiI2x1_Click);
-            this.tbxTiI2x1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI2x1_KeyPress);
-            // 
-            // gbxTiI1
-            // 
-            this.gbxTiI1.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.gbxTiI1.Controls.Add(this.lblTiI1yL);
-            this.gbxTiI1.Controls.Add(this.lblTiI1x);
-            this.gbxTiI1.Controls.Add(this.lblTiI1y2);
-            this.gbxTiI1.Controls.Add(this.lblTiI1x2);
-            this.gbxTiI1.Controls.Add(this.lblTiI1y1);
-            this.gbxTiI1.Controls.Add(this.lblTiI1x1);
-            this.gbxTiI1.Controls.Add(this.lblTiI1y);
-            this.gbxTiI1.Controls.Add(this.tbxTiI1y2);
-            this.gbxTiI1.Controls.Add(this.tbxTiI1y1);
-            this.gbxTiI1.Controls.Add(this.tbxTiI1x2);
-            this.gbxTiI1.Controls.Add(this.tbxTiI1x);
-            this.gbxTiI1.Controls.Add(this.tbxTiI1x1);
-            this.gbxTiI1.Location = new System.Drawing.Point(24, 48);
-            this.gbxTiI1.Name = "gbxTiI1";
-            this.gbxTiI1.Size = new System.Drawing.Size(716, 104);
-            this.gbxTiI1.TabIndex = 0;
-            this.gbxTiI1.TabStop = false;
-            this.gbxTiI1.Text = "Interpolation 1";
-            // 
-            // lblTiI1yL
-            // 
-            this.lblTiI1yL.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI1yL.Location = new System.Drawing.Point(311, 77);
-            this.lblTiI1yL.Name = "lblTiI1yL";
-            this.lblTiI1yL.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI1yL.TabIndex = 0;
-            this.lblTiI1yL.Text = "Interpolated Value";
-            this.lblTiI1yL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblTiI1x
-            // 
-            this.lblTiI1x.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI1x.Location = new System.Drawing.Point(311, 14);
-            this.lblTiI1x.Name = "lblTiI1x";
-            this.lblTiI1x.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI1x.TabIndex = 0;
-            this.lblTiI1x.Text = "Actual Value";
-            this.lblTiI1x.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblTiI1y2
-            // 
-            this.lblTiI1y2.AutoSize = true;
-            this.lblTiI1y2.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI1y2.Location = new System.Drawing.Point(520, 59);
-            this.lblTiI1y2.Name = "lblTiI1y2";
-            this.lblTiI1y2.Size = new System.Drawing.Size(175, 13);
-            this.lblTiI1y2.TabIndex = 0;
-            this.lblTiI1y2.Text = "Correspondent - Given Upper Value";
-            this.lblTiI1y2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI1x2
-            // 
-            this.lblTiI1x2.AutoSize = true;
-            this.lblTiI1x2.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI1x2.Location = new System.Drawing.Point(520, 33);
-            this.lblTiI1x2.Name = "lblTiI1x2";
-            this.lblTiI1x2.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI1x2.TabIndex = 0;
-            this.lblTiI1x2.Text = "Given Upper Value";
-            this.lblTiI1x2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI1y1
-            // 
-            this.lblTiI1y1.AutoSize = true;
-            this.lblTiI1y1.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI1y1.Location = new System.Drawing.Point(21, 59);
-            this.lblTiI1y1.Name = "lblTiI1y1";
-            this.lblTiI1y1.Size = new System.Drawing.Size(175, 13);
-            this.lblTiI1y1.TabIndex = 0;
-            this.lblTiI1y1.Text = "Correspondent - Given Lower Value";
-            this.lblTiI1y1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI1x1
-            // 
-            this.lblTiI1x1.AutoSize = true;
-            this.lblTiI1x1.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI1x1.Location = new System.Drawing.Point(99, 33);
-            this.lblTiI1x1.Name = "lblTiI1x1";
-            this.lblTiI1x1.Size = new System.Drawing.Size(97, 13);
-            this.lblTiI1x1.TabIndex = 0;
-            this.lblTiI1x1.Text = "Given Lower Value";
-            this.lblTiI1x1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // lblTiI1y
-            // 
-            this.lblTiI1y.BackColor = System.Drawing.Color.Transparent;
-            this.lblTiI1y.Location = new System.Drawing.Point(310, 60);
-            this.lblTiI1y.Name = "lblTiI1y";
-            this.lblTiI1y.Size = new System.Drawing.Size(98, 13);
-            this.lblTiI1y.TabIndex = 0;
-            this.lblTiI1y.Text = "0";
-            this.lblTiI1y.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // tbxTiI1y2
-            // 
-            this.tbxTiI1y2.Location = new System.Drawing.Point(414, 56);
-            this.tbxTiI1y2.Name = "tbxTiI1y2";
-            this.tbxTiI1y2.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI1y2.TabIndex = 3;
-            this.tbxTiI1y2.Text = ".57";
-            this.tbxTiI1y2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI1y2.TextChanged += new System.EventHandler(this.tbxTiI1y2_TextChanged);
-            this.tbxTiI1y2.Click += new System.EventHandler(this.tbxTiI1y2_Click);
-            this.tbxTiI1y2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI1y2_KeyPress);
-            // 
-            // tbxTiI1y1
-            // 
-            this.tbxTiI1y1.Location = new System.Drawing.Point(202, 56);
-            this.tbxTiI1y1.Name = "tbxTiI1y1";
-            this.tbxTiI1y1.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI1y1.TabIndex = 1;
-            this.tbxTiI1y1.Text = ".64";
-            this.tbxTiI1y1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI1y1.TextChanged += new System.EventHandler(this.tbxTiI1y1_TextChanged);
-            this.tbxTiI1y1.Click += new System.EventHandler(this.tbxTiI1y1_Click);
-            this.tbxTiI1y1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI1y1_KeyPress);
-            // 
-            // tbxTiI1x2
-            // 
-            this.tbxTiI1x2.Location = new System.Drawing.Point(414, 30);
-            this.tbxTiI1x2.Name = "tbxTiI1x2";
-            this.tbxTiI1x2.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI1x2.TabIndex = 2;
-            this.tbxTiI1x2.Text = "4";
-            this.tbxTiI1x2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI1x2.TextChanged += new System.EventHandler(this.tbxTiI1x2_TextChanged);
-            this.tbxTiI1x2.Click += new System.EventHandler(this.tbxTiI1x2_Click);
-            this.tbxTiI1x2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI1x2_KeyPress);
-            // 
-            // tbxTiI1x
-            // 
-            this.tbxTiI1x.Location = new System.Drawing.Point(308, 30);
-            this.tbxTiI1x.Name = "tbxTiI1x";
-            this.tbxTiI1x.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI1x.TabIndex = 4;
-            this.tbxTiI1x.Text = "3.13";
-            this.tbxTiI1x.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI1x.TextChanged += new System.EventHandler(this.tbxTiI1x_TextChanged);
-            this.tbxTiI1x.Click += new System.EventHandler(this.tbxTiI1x_Click);
-            this.tbxTiI1x.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI1x_KeyPress);
-            // 
-            // tbxTiI1x1
-            // 
-            this.tbxTiI1x1.Location = new System.Drawing.Point(202, 30);
-            this.tbxTiI1x1.Name = "tbxTiI1x1";
-            this.tbxTiI1x1.Size = new System.Drawing.Size(100, 20);
-            this.tbxTiI1x1.TabIndex = 0;
-            this.tbxTiI1x1.Text = "3";
-            this.tbxTiI1x1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxTiI1x1.TextChanged += new System.EventHandler(this.tbxTiI1x1_TextChanged);
-            this.tbxTiI1x1.Click += new System.EventHandler(this.tbxTiI1x1_Click);
-            this.tbxTiI1x1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxTiI1x1_KeyPress);
-            // 
-            // lblTi
-            // 
-            this.lblTi.AutoSize = true;
-            this.lblTi.BackColor = System.Drawing.Color.Transparent;
-            this.lblTi.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTi.Location = new System.Drawing.Point(248, 14);
-            this.lblTi.Name = "lblTi";
-            this.lblTi.Size = new System.Drawing.Size(269, 25);
-            this.lblTi.TabIndex = 0;
-            this.lblTi.Text = "Straight-Line Interpolations";
-            // 
-            // tabFootCandles
-            // 
-            this.tabFootCandles.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tabFootCandles.Controls.Add(this.pnlFC);
-            this.tabFootCandles.Location = new System.Drawing.Point(4, 22);
-            this.tabFootCandles.Name = "tabFootCandles";
-            this.tabFootCandles.Size = new System.Drawing.Size(788, 544);
-            this.tabFootCandles.TabIndex = 3;
-            this.tabFootCandles.Text = "Step 2";
-            this.tabFootCandles.UseVisualStyleBackColor = true;
-            // 
-            // pnlFC
-            // 
-            this.pnlFC.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlFC.Controls.Add(this.gbxFCoutput);
-            this.pnlFC.Controls.Add(this.gbxFCinput);
-            this.pnlFC.Controls.Add(this.lblFC);
-            this.pnlFC.Location = new System.Drawing.Point(77, 50);
-            this.pnlFC.Name = "pnlFC";
-            this.pnlFC.Size = new System.Drawing.Size(634, 445);
-            this.pnlFC.TabIndex = 0;
-            // 
-            // gbxFCoutput
-            // 
-            this.gbxFCoutput.Controls.Add(this.lblFCafcLabel);
-            this.gbxFCoutput.Controls.Add(this.lblFCafc);
-            this.gbxFCoutput.Location = new System.Drawing.Point(66, 300);
-            this.gbxFCoutput.Name = "gbxFCoutput";
-            this.gbxFCoutput.Size = new System.Drawing.Size(499, 115);
-            this.gbxFCoutput.TabIndex = 0;
-            this.gbxFCoutput.TabStop = false;
-            this.gbxFCoutput.Text = "Output";
-            this.gbxFCoutput.UseCompatibleTextRendering = true;
-            // 
-            // lblFCafcLabel
-            // 
-            this.lblFCafcLabel.BackColor = System.Drawing.Color.Transparent;
-            this.lblFCafcLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFCafcLabel.Location = new System.Drawing.Point(43, 29);
-            this.lblFCafcLabel.Name = "lblFCafcLabel";
-            this.lblFCafcLabel.Size = new System.Drawing.Size(413, 25);
-            this.lblFCafcLabel.TabIndex = 0;
-            this.lblFCafcLabel.Text = "Average Foot Candles Lighting the Space";
-            this.lblFCafcLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblFCafc
-            // 
-            this.lblFCafc.BackColor = System.Drawing.Color.Transparent;
-            this.lblFCafc.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFCafc.Location = new System.Drawing.Point(6, 62);
-            this.lblFCafc.Name = "lblFCafc";
-            this.lblFCafc.Size = new System.Drawing.Size(487, 25);
-            this.lblFCafc.TabIndex = 0;
-            this.lblFCafc.Text = "N/A";
-            this.lblFCafc.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // gbxFCinput
-            // 
-            this.gbxFCinput.Controls.Add(this.tbxFClampLF);
-            this.gbxFCinput.Controls.Add(this.tbxFCcou);
-            this.gbxFCinput.Controls.Add(this.gbxFClampInfo);
-            this.gbxFCinput.Controls.Add(this.btnFClampC);
-            this.gbxFCinput.Controls.Add(this.tbxFCrl);
-            this.gbxFCinput.Controls.Add(this.lblFCqof);
-            this.gbxFCinput.Controls.Add(this.lblFCrl);
-            this.gbxFCinput.Controls.Add(this.nudFCqof);
-            this.gbxFCinput.Controls.Add(this.tbxFCrw);
-            this.gbxFCinput.Controls.Add(this.lblFClampLF);
-            this.gbxFCinput.Controls.Add(this.lblFCrw);
-            this.gbxFCinput.Controls.Add(this.lblFClampCN);
-            this.gbxFCinput.Controls.Add(this.lblFCcou);
-            this.gbxFCinput.Controls.Add(this.cbxFClampCN);
-            this.gbxFCinput.Controls.Add(this.lblFClampT);
-            this.gbxFCinput.Controls.Add(this.lblFClampQPF);
-            this.gbxFCinput.Controls.Add(this.cbxFClampT);
-            this.gbxFCinput.Controls.Add(this.nudlampQPF);
-            this.gbxFCinput.Location = new System.Drawing.Point(66, 65);
-            this.gbxFCinput.Name = "gbxFCinput";
-            this.gbxFCinput.Size = new System.Drawing.Size(499, 229);
-            this.gbxFCinput.TabIndex = 0;
-            this.gbxFCinput.TabStop = false;
-            this.gbxFCinput.Text = "Input";
-            // 
-            // tbxFClampLF
-            // 
-            this.tbxFClampLF.Location = new System.Drawing.Point(263, 105);
-            this.tbxFClampLF.Name = "tbxFClampLF";
-            this.tbxFClampLF.Size = new System.Drawing.Size(100, 20);
-            this.tbxFClampLF.TabIndex = 5;
-            this.tbxFClampLF.Text = ".7";
-            this.tbxFClampLF.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFClampLF.TextChanged += new System.EventHandler(this.tbxFClampLF_TextChanged);
-            this.tbxFClampLF.Click += new System.EventHandler(this.tbxFClampLF_Click);
-            this.tbxFClampLF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFClampLF_KeyPress);
-            // 
-            // tbxFCcou
-            // 
-            this.tbxFCcou.Location = new System.Drawing.Point(263, 79);
-            this.tbxFCcou.Name = "tbxFCcou";
-            this.tbxFCcou.Size = new System.Drawing.Size(100, 20);
-            this.tbxFCcou.TabIndex = 4;
-            this.tbxFCcou.Text = ".66";
-            this.tbxFCcou.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFCcou.TextChanged += new System.EventHandler(this.tbxFCcou_TextChanged);
-            this.tbxFCcou.Click += new System.EventHandler(this.tbxFCcou_Click);
-            this.tbxFCcou.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFCcou_KeyPress);
-            // 
-            // gbxFClampInfo
-            // 
-            this.gbxFClampInfo.Controls.Add(this.lblFCwatts);
-            this.gbxFClampInfo.Controls.Add(this.lblFClumens);
-            this.gbxFClampInfo.Controls.Add(this.tbxFClumens);
-            this.gbxFClampInfo.Controls.Add(this.tbxFCwatts);
-            this.gbxFClampInfo.Location = new System.Drawing.Point(69, 93);
-            this.gbxFClampInfo.Name = "gbxFClampInfo";
-            this.gbxFClampInfo.Size = new System.Drawing.Size(170, 71);
-            this.gbxFClampInfo.TabIndex = 0;
-            this.gbxFClampInfo.TabStop = false;
-            this.gbxFClampInfo.Text = "Selected Lamp Specs";
-            // 
-            // lblFCwatts
-            // 
-            this.lblFCwatts.AutoSize = true;
-            this.lblFCwatts.BackColor = System.Drawing.Color.Transparent;
-            this.lblFCwatts.Location = new System.Drawing.Point(17, 47);
-            this.lblFCwatts.Name = "lblFCwatts";
-            this.lblFCwatts.Size = new System.Drawing.Size(35, 13);
-            this.lblFCwatts.TabIndex = 0;
-            this.lblFCwatts.Text = "Watts";
-            // 
-            // lblFClumens
-            // 
-            this.lblFClumens.AutoSize = true;
-            this.lblFClumens.BackColor = System.Drawing.Color.Transparent;
-            this.lblFClumens.Location = new System.Drawing.Point(8, 21);
-            this.lblFClumens.Name = "lblFClumens";
-            this.lblFClumens.Size = new System.Drawing.Size(44, 13);
-            this.lblFClumens.TabIndex = 0;
-            this.lblFClumens.Text = "Lumens";
-            // 
-            // tbxFClumens
-            // 
-            this.tbxFClumens.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tbxFClumens.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.typelampsBindingSource2, "Lumens", true));
-            this.tbxFClumens.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.tbxFClumens.Location = new System.Drawing.Point(58, 18);
-            this.tbxFClumens.Name = "tbxFClumens";
-            this.tbxFClumens.ReadOnly = true;
-            this.tbxFClumens.Size = new System.Drawing.Size(100, 20);
-            this.tbxFClumens.TabIndex = 0;
-            this.tbxFClumens.TabStop = false;
-            this.tbxFClumens.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFClumens.TextChanged += new System.EventHandler(this.tbxFClumens_TextChanged);
-            // 
-            // typelampsBindingSource2
-            // 
-            this.typelampsBindingSource2.DataSource = this.typeBindingSource2;
-            this.typelampsBindingSource2.DataMember = "typelamps";
-            this.followParent(this.typeBindingSource2, this.typelampsBindingSource2);
-            // 
-            // typeBindingSource2
-            // 
-            this.typeBindingSource2.DataMember = "type";
-            this.typeBindingSource2.DataSource = this.lampsDataSet;
-            // 
-            // lampsDataSet
-            // 
-            this.lampsDataSet.DataSetName = "lampsDataSet";
-            this.lampsDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
-            // tbxFCwatts
-            // 
-            this.tbxFCwatts.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tbxFCwatts.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.typelampsBindingSource2, "Watts", true));
-            this.tbxFCwatts.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.tbxFCwatts.Location = new System.Drawing.Point(58, 44);
-            this.tbxFCwatts.Name = "tbxFCwatts";
-            this.tbxFCwatts.ReadOnly = true;
-            this.tbxFCwatts.Size = new System.Drawing.Size(100, 20);
-            this.tbxFCwatts.TabIndex = 0;
-            this.tbxFCwatts.TabStop = false;
-            this.tbxFCwatts.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFCwatts.TextChanged += new System.EventHandler(this.tbxFCwatts_TextChanged);
-            // 
-            // btnFClampC
-            // 
-            this.btnFClampC.Location = new System.Drawing.Point(195, 189);
-            this.btnFClampC.Name = "btnFClampC";
-            this.btnFClampC.Size = new System.Drawing.Size(108, 23);
-            this.btnFClampC.TabIndex = 0;
-            this.btnFClampC.TabStop = false;
-            this.btnFClampC.Text = "Lamp Database";
-            this.btnFClampC.UseVisualStyleBackColor = true;
-            this.btnFClampC.Click += new System.EventHandler(this.btnFClampC_Click);
-            // 
-            // tbxFCrl
-            // 
-            this.tbxFCrl.Location = new System.Drawing.Point(263, 27);
-            this.tbxFCrl.Name = "tbxFCrl";
-            this.tbxFCrl.Size = new System.Drawing.Size(100, 20);
-            this.tbxFCrl.TabIndex = 2;
-            this.tbxFCrl.Text = "30";
-            this.tbxFCrl.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFCrl.TextChanged += new System.EventHandler(this.tbxFCrl_TextChanged);
-            this.tbxFCrl.Click += new System.EventHandler(this.tbxFCrl_Click);
-            this.tbxFCrl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFCrl_KeyPress);
-            // 
-            // lblFCqof
-            // 
-            this.lblFCqof.AutoSize = true;
-            this.lblFCqof.BackColor = System.Drawing.Color.Transparent;
-            this.lblFCqof.Location = new System.Drawing.Point(322, 161);
-            this.lblFCqof.Name = "lblFCqof";
-            this.lblFCqof.Size = new System.Drawing.Size(97, 13);
-            this.lblFCqof.TabIndex = 0;
-            this.lblFCqof.Text = "Quantity of Fixtures";
-            // 
-            // lblFCrl
-            // 
-            this.lblFCrl.AutoSize = true;
-            this.lblFCrl.BackColor = System.Drawing.Color.Transparent;
-            this.lblFCrl.Location = new System.Drawing.Point(369, 30);
-            this.lblFCrl.Name = "lblFCrl";
-            this.lblFCrl.Size = new System.Drawing.Size(98, 13);
-            this.lblFCrl.TabIndex = 0;
-            this.lblFCrl.Text = "Room Length (feet)";
-            // 
-            // nudFCqof
-            // 
-            this.nudFCqof.Location = new System.Drawing.Point(263, 157);
-            this.nudFCqof.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudFCqof.Name = "nudFCqof";
-            this.nudFCqof.Size = new System.Drawing.Size(53, 20);
-            this.nudFCqof.TabIndex = 7;
-            this.nudFCqof.Value = new decimal(new int[] {
-            12,
-            0,
-            0,
-            0});
-            this.nudFCqof.ValueChanged += new System.EventHandler(this.nudFCqof_ValueChanged);
-            this.nudFCqof.Click += new System.EventHandler(this.nudFCqof_Click);
-            this.nudFCqof.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nudFCqof_KeyUp);
-            this.nudFCqof.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nudFCqof_KeyPress);
-            this.nudFCqof.Enter += new System.EventHandler(this.nudFCqof_Enter);
-            // 
-            // tbxFCrw
-            // 
-            this.tbxFCrw.Location = new System.Drawing.Point(263, 53);
-            this.tbxFCrw.Name = "tbxFCrw";
-            this.tbxFCrw.Size = new System.Drawing.Size(100, 20);
-            this.tbxFCrw.TabIndex = 3;
-            this.tbxFCrw.Text = "20";
-            this.tbxFCrw.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFCrw.TextChanged += new System.EventHandler(this.tbxFCrw_TextChanged);
-            this.tbxFCrw.Click += new System.EventHandler(this.tbxFCrw_Click);
-            this.tbxFCrw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFCrw_KeyPress);
-            // 
-            // lblFClampLF
-            // 
-            this.lblFClampLF.AutoSize = true;
-            this.lblFClampLF.BackColor = System.Drawing.Color.Transparent;
-            this.lblFClampLF.Location = new System.Drawing.Point(369, 108);
-            this.lblFClampLF.Name = "lblFClampLF";
-            this.lblFClampLF.Size = new System.Drawing.Size(88, 13);
-            this.lblFClampLF.TabIndex = 0;
-            this.lblFClampLF.Text = "Light Loss Factor";
-            // 
-            // lblFCrw
-            // 
-            this.lblFCrw.AutoSize = true;
-            this.lblFCrw.BackColor = System.Drawing.Color.Transparent;
-            this.lblFCrw.Location = new System.Drawing.Point(369, 56);
-            this.lblFCrw.Name = "lblFCrw";
-            this.lblFCrw.Size = new System.Drawing.Size(93, 13);
-            this.lblFCrw.TabIndex = 0;
-            this.lblFCrw.Text = "Room Width (feet)";
-            // 
-            // lblFClampCN
-            // 
-            this.lblFClampCN.AutoSize = true;
-            this.lblFClampCN.BackColor = System.Drawing.Color.Transparent;
-            this.lblFClampCN.Location = new System.Drawing.Point(13, 56);
-            this.lblFClampCN.Name = "lblFClampCN";
-            this.lblFClampCN.Size = new System.Drawing.Size(73, 13);
-            this.lblFClampCN.TabIndex = 0;
-            this.lblFClampCN.Text = "Lamp Number";
-            // 
-            // lblFCcou
-            // 
-            this.lblFCcou.AutoSize = true;
-            this.lblFCcou.BackColor = System.Drawing.Color.Transparent;
-            this.lblFCcou.Location = new System.Drawing.Point(369, 82);
-            this.lblFCcou.Name = "lblFCcou";
-            this.lblFCcou.Size = new System.Drawing.Size(117, 13);
-            this.lblFCcou.TabIndex = 0;
-            this.lblFCcou.Text = "Coefficient of Utilization";
-            // 
-            // cbxFClampCN
-            // 
-            this.cbxFClampCN.DataSource = this.typelampsBindingSource2;
-            this.cbxFClampCN.DisplayMember = "catNumber";
-            this.cbxFClampCN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxFClampCN.FormattingEnabled = true;
-            this.cbxFClampCN.Location = new System.Drawing.Point(92, 53);
-            this.cbxFClampCN.Name = "cbxFClampCN";
-            this.cbxFClampCN.Size = new System.Drawing.Size(147, 21);
-            this.cbxFClampCN.TabIndex = 1;
-            this.cbxFClampCN.SelectedIndexChanged += new System.EventHandler(this.cbxFClampCN_SelectedIndexChanged);
-            // 
-            // lblFClampT
-            // 
-            this.lblFClampT.AutoSize = true;
-            this.lblFClampT.BackColor = System.Drawing.Color.Transparent;
-            this.lblFClampT.Location = new System.Drawing.Point(26, 30);
-            this.lblFClampT.Name = "lblFClampT";
-            this.lblFClampT.Size = new System.Drawing.Size(60, 13);
-            this.lblFClampT.TabIndex = 0;
-            this.lblFClampT.Text = "Lamp Type";
-            // 
-            // lblFClampQPF
-            // 
-            this.lblFClampQPF.AutoSize = true;
-            this.lblFClampQPF.BackColor = System.Drawing.Color.Transparent;
-            this.lblFClampQPF.Location = new System.Drawing.Point(322, 135);
-            this.lblFClampQPF.Name = "lblFClampQPF";
-            this.lblFClampQPF.Size = new System.Drawing.Size(104, 13);
-            this.lblFClampQPF.TabIndex = 0;
-            this.lblFClampQPF.Text = "Lamp Qty per Fixture";
-            // 
-            // cbxFClampT
-            // 
-            this.cbxFClampT.DataSource = this.typeBindingSource2;
-            this.cbxFClampT.DisplayMember = "Type";
-            this.cbxFClampT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxFClampT.FormattingEnabled = true;
-            this.cbxFClampT.Location = new System.Drawing.Point(92, 26);
-            this.cbxFClampT.Name = "cbxFClampT";
-            this.cbxFClampT.Size = new System.Drawing.Size(147, 21);
-            this.cbxFClampT.TabIndex = 0;
-            this.cbxFClampT.SelectedIndexChanged += new System.EventHandler(this.cbxFClampT_SelectedIndexChanged);
-            // 
-            // nudlampQPF
-            // 
-            this.nudlampQPF.Location = new System.Drawing.Point(263, 131);
-            this.nudlampQPF.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudlampQPF.Name = "nudlampQPF";
-            this.nudlampQPF.Size = new System.Drawing.Size(53, 20);
-            this.nudlampQPF.TabIndex = 6;
-            this.nudlampQPF.Value = new decimal(new int[] {
-            3,
-            0,
-            0,
-            0});
-            this.nudlampQPF.ValueChanged += new System.EventHandler(this.nudlampQPF_ValueChanged);
-            this.nudlampQPF.Click += new System.EventHandler(this.nudlampQPF_Click);
-            this.nudlampQPF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nudlampQPF_KeyUp);
-            this.nudlampQPF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nudlampQPF_KeyPress);
-            this.nudlampQPF.Enter += new System.EventHandler(this.nudlampQPF_Enter);
-            // 
-            // lblFC
-            // 
-            this.lblFC.AutoSize = true;
-            this.lblFC.BackColor = System.Drawing.Color.Transparent;
-            this.lblFC.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFC.Location = new System.Drawing.Point(245, 26);
-            this.lblFC.Name = "lblFC";
-            this.lblFC.Size = new System.Drawing.Size(140, 25);
-            this.lblFC.TabIndex = 0;
-            this.lblFC.Text = "Foot Candles";
-            // 
-            // tabFixtures
-            // 
-            this.tabFixtures.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tabFixtures.Controls.Add(this.pnlF);
-            this.tabFixtures.Location = new System.Drawing.Point(4, 22);
-            this.tabFixtures.Name = "tabFixtures";
-            this.tabFixtures.Padding = new System.Windows.Forms.Padding(3);
-            this.tabFixtures.Size = new System.Drawing.Size(788, 544);
-            this.tabFixtures.TabIndex = 1;
-            this.tabFixtures.Text = "Step 3";
-            this.tabFixtures.UseVisualStyleBackColor = true;
-            // 
-            // pnlF
-            // 
-            this.pnlF.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlF.Controls.Add(this.gbxFoutput);
-            this.pnlF.Controls.Add(this.gbxFinput);
-            this.pnlF.Controls.Add(this.lblF);
-            this.pnlF.Location = new System.Drawing.Point(77, 50);
-            this.pnlF.Name = "pnlF";
-            this.pnlF.Size = new System.Drawing.Size(634, 445);
-            this.pnlF.TabIndex = 0;
-            // 
-            // gbxFoutput
-            // 
-            this.gbxFoutput.Controls.Add(this.lblFqofLabel);
-            this.gbxFoutput.Controls.Add(this.lblFqof);
-            this.gbxFoutput.Location = new System.Drawing.Point(66, 300);
-            this.gbxFoutput.Name = "gbxFoutput";
-            this.gbxFoutput.Size = new System.Drawing.Size(499, 115);
-            this.gbxFoutput.TabIndex = 0;
-            this.gbxFoutput.TabStop = false;
-            this.gbxFoutput.Text = "Output";
-            this.gbxFoutput.UseCompatibleTextRendering = true;
-            // 
-            // lblFqofLabel
-            // 
-            this.lblFqofLabel.BackColor = System.Drawing.Color.Transparent;
-            this.lblFqofLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFqofLabel.Location = new System.Drawing.Point(55, 29);
-            this.lblFqofLabel.Name = "lblFqofLabel";
-            this.lblFqofLabel.Size = new System.Drawing.Size(389, 25);
-            this.lblFqofLabel.TabIndex = 0;
-            this.lblFqofLabel.Text = "Quantity of Fixtures to Light the Space";
-            this.lblFqofLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblFqof
-            // 
-            this.lblFqof.BackColor = System.Drawing.Color.Transparent;
-            this.lblFqof.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFqof.Location = new System.Drawing.Point(6, 62);
-            this.lblFqof.Name = "lblFqof";
-            this.lblFqof.Size = new System.Drawing.Size(487, 25);
-            this.lblFqof.TabIndex = 0;
-            this.lblFqof.Text = "N/A";
-            this.lblFqof.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // gbxFinput
-            // 
-            this.gbxFinput.Controls.Add(this.tbxFlampLF);
-            this.gbxFinput.Controls.Add(this.tbxFcou);
-            this.gbxFinput.Controls.Add(this.groupBox1);
-            this.gbxFinput.Controls.Add(this.btnFlampC);
-            this.gbxFinput.Controls.Add(this.tbxFrl);
-            this.gbxFinput.Controls.Add(this.lblFmfc);
-            this.gbxFinput.Controls.Add(this.lblFrl);
-            this.gbxFinput.Controls.Add(this.nudFmfc);
-            this.gbxFinput.Controls.Add(this.tbxFrw);
-            this.gbxFinput.Controls.Add(this.lblFlampLF);
-            this.gbxFinput.Controls.Add(this.lblFrw);
-            this.gbxFinput.Controls.Add(this.lblFlampCN);
-            this.gbxFinput.Controls.Add(this.lblFcou);
-            this.gbxFinput.Controls.Add(this.cbxFlampCN);
-            this.gbxFinput.Controls.Add(this.lblFlampT);
-            this.gbxFinput.Controls.Add(this.lblFlampQPF);
-            this.gbxFinput.Controls.Add(this.cbxFlampT);
-            this.gbxFinput.Controls.Add(this.nudFlampQPF);
-            this.gbxFinput.Location = new System.Drawing.Point(66, 65);
-            this.gbxFinput.Name = "gbxFinput";
-            this.gbxFinput.Size = new System.Drawing.Size(499, 229);
-            this.gbxFinput.TabIndex = 0;
-            this.gbxFinput.TabStop = false;
-            this.gbxFinput.Text = "Input";
-            // 
-            // tbxFlampLF
-            // 
-            this.tbxFlampLF.Location = new System.Drawing.Point(263, 105);
-            this.tbxFlampLF.Name = "tbxFlampLF";
-            this.tbxFlampLF.Size = new System.Drawing.Size(100, 20);
-            this.tbxFlampLF.TabIndex = 5;
-            this.tbxFlampLF.Text = ".7";
-            this.tbxFlampLF.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFlampLF.TextChanged += new System.EventHandler(this.tbxFlampLF_TextChanged);
-            this.tbxFlampLF.Click += new System.EventHandler(this.tbxFlampLF_Click);
-            this.tbxFlampLF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFlampLF_KeyPress);
-            // 
-            // tbxFcou
-            // 
-            this.tbxFcou.Location = new System.Drawing.Point(263, 79);
-            this.tbxFcou.Name = "tbxFcou";
-            this.tbxFcou.Size = new System.Drawing.Size(100, 20);
-            this.tbxFcou.TabIndex = 4;
-            this.tbxFcou.Text = ".66";
-            this.tbxFcou.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFcou.TextChanged += new System.EventHandler(this.tbxFcou_TextChanged);
-            this.tbxFcou.Click += new System.EventHandler(this.tbxFcou_Click);
-            this.tbxFcou.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFcou_KeyPress);
-            // 
-            // groupBox1
-            // 
-            this.groupBox1.Controls.Add(this.lblFwatts);
-            this.groupBox1.Controls.Add(this.tbxFwatts);
-            this.groupBox1.Controls.Add(this.lblFlumens);
-            this.groupBox1.Controls.Add(this.tbxFlumens);
-            this.groupBox1.Location = new System.Drawing.Point(69, 93);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(170, 71);
-            this.groupBox1.TabIndex = 11;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Selected Lamp Specs";
-            // 
-            // lblFwatts
-            // 
-            this.lblFwatts.AutoSize = true;
-            this.lblFwatts.BackColor = System.Drawing.Color.Transparent;
-            this.lblFwatts.Location = new System.Drawing.Point(17, 47);
-            this.lblFwatts.Name = "lblFwatts";
-            this.lblFwatts.Size = new System.Drawing.Size(35, 13);
-            this.lblFwatts.TabIndex = 0;
-            this.lblFwatts.Text = "Watts";
-            // 
-            // tbxFwatts
-            // 
-            this.tbxFwatts.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tbxFwatts.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.typelampsBindingSource, "Watts", true));
-            this.tbxFwatts.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.tbxFwatts.Location = new System.Drawing.Point(58, 44);
-            this.tbxFwatts.Name = "tbxFwatts";
-            this.tbxFwatts.ReadOnly = true;
-            this.tbxFwatts.Size = new System.Drawing.Size(100, 20);
-            this.tbxFwatts.TabIndex = 0;
-            this.tbxFwatts.TabStop = false;
-            this.tbxFwatts.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFwatts.TextChanged += new System.EventHandler(this.tbxFwatts_TextChanged);
-            // 
-            // typelampsBindingSource
-            // 
-            this.typelampsBindingSource.DataSource = this.typeBindingSource;
-            this.typelampsBindingSource.DataMember = "typelamps";
-            this.followParent(this.typeBindingSource, this.typelampsBindingSource);
-            // 
-            // typeBindingSource
-            // 
-            this.typeBindingSource.DataMember = "type";
-            this.typeBindingSource.DataSource = this.lampsDataSet;
-            // 
-            // lblFlumens
-            // 
-            this.lblFlumens.AutoSize = true;
-            this.lblFlumens.BackColor = System.Drawing.Color.Transparent;
-            this.lblFlumens.Location = new System.Drawing.Point(8, 21);
-            this.lblFlumens.Name = "lblFlumens";
-            this.lblFlumens.Size = new System.Drawing.Size(44, 13);
-            this.lblFlumens.TabIndex = 0;
-            this.lblFlumens.Text = "Lumens";
-            // 
-            // tbxFlumens
-            // 
-            this.tbxFlumens.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tbxFlumens.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.typelampsBindingSource, "Lumens", true));
-            this.tbxFlumens.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.tbxFlumens.Location = new System.Drawing.Point(58, 18);
-            this.tbxFlumens.Name = "tbxFlumens";
-            this.tbxFlumens.ReadOnly = true;
-            this.tbxFlumens.Size = new System.Drawing.Size(100, 20);
-            this.tbxFlumens.TabIndex = 0;
-            this.tbxFlumens.TabStop = false;
-            this.tbxFlumens.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFlumens.TextChanged += new System.EventHandler(this.tbxFlumens_TextChanged);
-            // 
-            // btnFlampC
-            // 
-            this.btnFlampC.Location = new System.Drawing.Point(195, 189);
-            this.btnFlampC.Name = "btnFlampC";
-            this.btnFlampC.Size = new System.Drawing.Size(108, 23);
-            this.btnFlampC.TabIndex = 0;
-            this.btnFlampC.TabStop = false;
-            this.btnFlampC.Text = "Lamp Database";
-            this.btnFlampC.UseVisualStyleBackColor = true;
-            this.btnFlampC.Click += new System.EventHandler(this.btnFlampC_Click);
-            // 
-            // tbxFrl
-            // 
-            this.tbxFrl.Location = new System.Drawing.Point(263, 27);
-            this.tbxFrl.Name = "tbxFrl";
-            this.tbxFrl.Size = new System.Drawing.Size(100, 20);
-            this.tbxFrl.TabIndex = 2;
-            this.tbxFrl.Text = "30";
-            this.tbxFrl.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFrl.TextChanged += new System.EventHandler(this.tbxFrl_TextChanged);
-            this.tbxFrl.Click += new System.EventHandler(this.tbxFrl_Click);
-            this.tbxFrl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFrl_KeyPress);
-            // 
-            // lblFmfc
-            // 
-            this.lblFmfc.AutoSize = true;
-            this.lblFmfc.BackColor = System.Drawing.Color.Transparent;
-            this.lblFmfc.Location = new System.Drawing.Point(322, 161);
-            this.lblFmfc.Name = "lblFmfc";
-            this.lblFmfc.Size = new System.Drawing.Size(113, 13);
-            this.lblFmfc.TabIndex = 0;
-            this.lblFmfc.Text = "Minimum Foot Candles";
-            // 
-            // lblFrl
-            // 
-            this.lblFrl.AutoSize = true;
-            this.lblFrl.BackColor = System.Drawing.Color.Transparent;
-            this.lblFrl.Location = new System.Drawing.Point(369, 30);
-            this.lblFrl.Name = "lblFrl";
-            this.lblFrl.Size = new System.Drawing.Size(98, 13);
-            this.lblFrl.TabIndex = 0;
-            this.lblFrl.Text = "Room Length (feet)";
-            // 
-            // nudFmfc
-            // 
-            this.nudFmfc.Location = new System.Drawing.Point(263, 157);
-            this.nudFmfc.Maximum = new decimal(new int[] {
-            2000,
-            0,
-            0,
-            0});
-            this.nudFmfc.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudFmfc.Name = "nudFmfc";
-            this.nudFmfc.Size = new System.Drawing.Size(53, 20);
-            this.nudFmfc.TabIndex = 7;
-            this.nudFmfc.Value = new decimal(new int[] {
-            75,
-            0,
-            0,
-            0});
-            this.nudFmfc.ValueChanged += new System.EventHandler(this.nudFmfc_ValueChanged);
-            this.nudFmfc.Click += new System.EventHandler(this.nudFmfc_Click);
-            this.nudFmfc.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nudFmfc_KeyUp);
-            this.nudFmfc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nudFmfc_KeyPress);
-            this.nudFmfc.Enter += new System.EventHandler(this.nudFmfc_Enter);
-            // 
-            // tbxFrw
-            // 
-            this.tbxFrw.Location = new System.Drawing.Point(263, 53);
-            this.tbxFrw.Name = "tbxFrw";
-            this.tbxFrw.Size = new System.Drawing.Size(100, 20);
-            this.tbxFrw.TabIndex = 3;
-            this.tbxFrw.Text = "20";
-            this.tbxFrw.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxFrw.TextChanged += new System.EventHandler(this.tbxFrw_TextChanged);
-            this.tbxFrw.Click += new System.EventHandler(this.tbxFrw_Click);
-            this.tbxFrw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFrw_KeyPress);
-            // 
-            // lblFlampLF
-            // 
-            this.lblFlampLF.AutoSize = true;
-            this.lblFlampLF.BackColor = System.Drawing.Color.Transparent;
-            this.lblFlampLF.Location = new System.Drawing.Point(369, 108);
-            this.lblFlampLF.Name = "lblFlampLF";
-            this.lblFlampLF.Size = new System.Drawing.Size(88, 13);
-            this.lblFlampLF.TabIndex = 0;
-            this.lblFlampLF.Text = "Light Loss Factor";
-            // 
-            // lblFrw
-            // 
-            this.lblFrw.AutoSize = true;
-            this.lblFrw.BackColor = System.Drawing.Color.Transparent;
-            this.lblFrw.Location = new System.Drawing.Point(369, 56);
-            this.lblFrw.Name = "lblFrw";
-            this.lblFrw.Size = new System.Drawing.Size(93, 13);
-            this.lblFrw.TabIndex = 0;
-            this.lblFrw.Text = "Room Width (feet)";
-            // 
-            // lblFlampCN
-            // 
-            this.lblFlampCN.AutoSize = true;
-            this.lblFlampCN.BackColor = System.Drawing.Color.Transparent;
-            this.lblFlampCN.Location = new System.Drawing.Point(13, 56);
-            this.lblFlampCN.Name = "lblFlampCN";
-            this.lblFlampCN.Size = new System.Drawing.Size(73, 13);
-            this.lblFlampCN.TabIndex = 0;
-            this.lblFlampCN.Text = "Lamp Number";
-            // 
-            // lblFcou
-            // 
-            this.lblFcou.AutoSize = true;
-            this.lblFcou.BackColor = System.Drawing.Color.Transparent;
-            this.lblFcou.Location = new System.Drawing.Point(369, 82);
-            this.lblFcou.Name = "lblFcou";
-            this.lblFcou.Size = new System.Drawing.Size(117, 13);
-            this.lblFcou.TabIndex = 0;
-            this.lblFcou.Text = "Coefficient of Utilization";
-            // 
-            // cbxFlampCN
-            // 
-            this.cbxFlampCN.DataSource = this.typelampsBindingSource;
-            this.cbxFlampCN.DisplayMember = "catNumber";
-            this.cbxFlampCN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxFlampCN.FormattingEnabled = true;
-            this.cbxFlampCN.Location = new System.Drawing.Point(92, 53);
-            this.cbxFlampCN.Name = "cbxFlampCN";
-            this.cbxFlampCN.Size = new System.Drawing.Size(147, 21);
-            this.cbxFlampCN.TabIndex = 1;
-            this.cbxFlampCN.SelectedIndexChanged += new System.EventHandler(this.cbxFlampCN_SelectedIndexChanged);
-            // 
-            // lblFlampT
-            // 
-            this.lblFlampT.AutoSize = true;
-            this.lblFlampT.BackColor = System.Drawing.Color.Transparent;
-            this.lblFlampT.Location = new System.Drawing.Point(26, 30);
-            this.lblFlampT.Name = "lblFlampT";
-            this.lblFlampT.Size = new System.Drawing.Size(60, 13);
-            this.lblFlampT.TabIndex = 0;
-            this.lblFlampT.Text = "Lamp Type";
-            // 
-            // lblFlampQPF
-            // 
-            this.lblFlampQPF.AutoSize = true;
-            this.lblFlampQPF.BackColor = System.Drawing.Color.Transparent;
-            this.lblFlampQPF.Location = new System.Drawing.Point(322, 135);
-            this.lblFlampQPF.Name = "lblFlampQPF";
-            this.lblFlampQPF.Size = new System.Drawing.Size(104, 13);
-            this.lblFlampQPF.TabIndex = 0;
-            this.lblFlampQPF.Text = "Lamp Qty per Fixture";
-            // 
-            // cbxFlampT
-            // 
-            this.cbxFlampT.DataSource = this.typeBindingSource;
-            this.cbxFlampT.DisplayMember = "Type";
-            this.cbxFlampT.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxFlampT.FormattingEnabled = true;
-            this.cbxFlampT.Location = new System.Drawing.Point(92, 26);
-            this.cbxFlampT.Name = "cbxFlampT";
-            this.cbxFlampT.Size = new System.Drawing.Size(147, 21);
-            this.cbxFlampT.TabIndex = 0;
-            this.cbxFlampT.SelectedIndexChanged += new System.EventHandler(this.cbxFlampT_SelectedIndexChanged);
-            // 
-            // nudFlampQPF
-            // 
-            this.nudFlampQPF.Location = new System.Drawing.Point(263, 131);
-            this.nudFlampQPF.Minimum = new decimal(new int[] {
-            1,
-            0,
-            0,
-            0});
-            this.nudFlampQPF.Name = "nudFlampQPF";
-            this.nudFlampQPF.Size = new System.Drawing.Size(53, 20);
-            this.nudFlampQPF.TabIndex = 6;
-            this.nudFlampQPF.Value = new decimal(new int[] {
-            3,
-            0,
-            0,
-            0});
-            this.nudFlampQPF.ValueChanged += new System.EventHandler(this.nudFlampQPF_ValueChanged);
-            this.nudFlampQPF.Click += new System.EventHandler(this.nudFlampQPF_Click);
-            this.nudFlampQPF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nudFlampQPF_KeyUp);
-            this.nudFlampQPF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nudFlampQPF_KeyPress);
-            this.nudFlampQPF.Enter += new System.EventHandler(this.nudFlampQPF_Enter);
-            // 
-            // lblF
-            // 
-            this.lblF.AutoSize = true;
-            this.lblF.BackColor = System.Drawing.Color.Transparent;
-            this.lblF.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblF.Location = new System.Drawing.Point(271, 26);
-            this.lblF.Name = "lblF";
-            this.lblF.Size = new System.Drawing.Size(89, 25);
-            this.lblF.TabIndex = 0;
-            this.lblF.Text = "Fixtures";
-            // 
-            // tabSpacing
-            // 
-            this.tabSpacing.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tabSpacing.Controls.Add(this.pnlSMASBF);
-            this.tabSpacing.Controls.Add(this.pnlSA);
-            this.tabSpacing.Controls.Add(this.pnlS);
-            this.tabSpacing.Location = new System.Drawing.Point(4, 22);
-            this.tabSpacing.Name = "tabSpacing";
-            this.tabSpacing.Size = new System.Drawing.Size(788, 544);
-            this.tabSpacing.TabIndex = 6;
-            this.tabSpacing.Text = "Step 4";
-            this.tabSpacing.UseVisualStyleBackColor = true;
-            // 
-            // pnlSMASBF
-            // 
-            this.pnlSMASBF.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlSMASBF.Controls.Add(this.gbxSmasbf90);
-            this.pnlSMASBF.Controls.Add(this.gbxSmasbf);
-            this.pnlSMASBF.Controls.Add(this.lblSmasbf);
-            this.pnlSMASBF.Location = new System.Drawing.Point(36, 351);
-            this.pnlSMASBF.Name = "pnlSMASBF";
-            this.pnlSMASBF.Size = new System.Drawing.Size(717, 169);
-            this.pnlSMASBF.TabIndex = 2;
-            // 
-            // gbxSmasbf90
-            // 
-            this.gbxSmasbf90.Controls.Add(this.tbxSmasbfSC90);
-            this.gbxSmasbf90.Controls.Add(this.tbxSmasbf90);
-            this.gbxSmasbf90.Controls.Add(this.lblSmasbfSC90);
-            this.gbxSmasbf90.Controls.Add(this.tbxSmasbfMH90);
-            this.gbxSmasbf90.Controls.Add(this.lblSmasbfMH90);
-            this.gbxSmasbf90.Location = new System.Drawing.Point(361, 45);
-            this.gbxSmasbf90.Name = "gbxSmasbf90";
-            this.gbxSmasbf90.Size = new System.Drawing.Size(333, 105);
-            this.gbxSmasbf90.TabIndex = 1;
-            this.gbxSmasbf90.TabStop = false;
-            this.gbxSmasbf90.Text = "90-Deg.";
-            this.gbxSmasbf90.UseCompatibleTextRendering = true;
-            // 
-            // tbxSmasbfSC90
-            // 
-            this.tbxSmasbfSC90.Location = new System.Drawing.Point(57, 17);
-            this.tbxSmasbfSC90.Name = "tbxSmasbfSC90";
-            this.tbxSmasbfSC90.Size = new System.Drawing.Size(100, 20);
-            this.tbxSmasbfSC90.TabIndex = 0;
-            this.tbxSmasbfSC90.Text = "1.63";
-            this.tbxSmasbfSC90.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxSmasbfSC90.TextChanged += new System.EventHandler(this.tbxSmasbfSC90_TextChanged);
-            this.tbxSmasbfSC90.Click += new System.EventHandler(this.tbxSmasbfSC90_Click);
-            this.tbxSmasbfSC90.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxSmasbfSC90_KeyPress);
-            // 
-            // tbxSmasbf90
-            // 
-            this.tbxSmasbf90.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.tbxSmasbf90.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.tbxSmasbf90.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbxSmasbf90.Location = new System.Drawing.Point(7, 73);
-            this.tbxSmasbf90.Name = "tbxSmasbf90";
-            this.tbxSmasbf90.ReadOnly = true;
-            this.tbxSmasbf90.Size = new System.Drawing.Size(319, 24);
-            this.tbxSmasbf90.TabIndex = 4;
-            this.tbxSmasbf90.TabStop = false;
-            this.tbxSmasbf90.Text = "N/A";
-            this.tbxSmasbf90.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            // 
-            // lblSmasbfSC90
-            // 
-            this.lblSmasbfSC90.AutoSize = true;
-            this.lblSmasbfSC90.BackColor = System.Drawing.Color.Transparent;
-            this.lblSmasbfSC90.Location = new System.Drawing.Point(163, 20);
-            this.lblSmasbfSC90.Name = "lblSmasbfSC90";
-            this.lblSmasbfSC90.Size = new System.Drawing.Size(87, 13);
-            this.lblSmasbfSC90.TabIndex = 1;
-            this.lblSmasbfSC90.Text = "Spacing Criterion";
-            // 
-            // tbxSmasbfMH90
-            // 
-            this.tbxSmasbfMH90.Location = new System.Drawing.Point(57, 43);
-            this.tbxSmasbfMH90.Name = "tbxSmasbfMH90";
-            this.tbxSmasbfMH90.Size = new System.Drawing.Size(100, 20);
-            this.tbxSmasbfMH90.TabIndex = 1;
-            this.tbxSmasbfMH90.Text = "7.5";
-            this.tbxSmasbfMH90.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.tbxSmasbfMH90.TextChanged += new System.EventHandler(this.tbxSmasbfMH90_TextChanged);
-            this.tbxSmasbfMH90.Click += new System.EventHandler(this.tbxSmasbfMH90_Click);
-            this.tbxSmasbfMH90.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxSmasbfMH90_KeyPress);
-            // 
-            // lblSmasbfMH90
-            // 
-            this.lblSmasbfMH90.AutoSize = true;
-            this.lblSmasbfMH90.BackColor = System.Drawing.Color.Transparent;
-            this.lblSmasbfMH90.Location = new System.Drawing.Point(163, 40);
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            this.llbDisclaimer = new System.Windows.Forms.LinkLabel();
+            this.tclLD = new System.Windows.Forms.TabControl();
+            this.tabWelcome = new System.Windows.Forms.TabPage();
+            this.lblWelcomeNote = new System.Windows.Forms.Label();
+            this.lblLightingDesign = new System.Windows.Forms.Label();
+            this.lblCopyright = new System.Windows.Forms.Label();
+            this.tabTables = new System.Windows.Forms.TabPage();
+            this.tclTables = new System.Windows.Forms.TabControl();
+            this.tabLightLevels = new System.Windows.Forms.TabPage();
+            this.pnlTll = new System.Windows.Forms.Panel();
+            this.gbxTllFC = new System.Windows.Forms.GroupBox();
+            this.tbxTllFC = new System.Windows.Forms.TextBox();
+            this.usefcBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.useBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.lightLevelsDataSet = new LightingDesign.lightLevelsDataSet();
+            this.lblTllNote2 = new System.Windows.Forms.Label();
+            this.lblTllNote1 = new System.Windows.Forms.Label();
+            this.gbxTllTASK = new System.Windows.Forms.GroupBox();
+            this.cbxTllTASK = new System.Windows.Forms.ComboBox();
+            this.gbxTllUSE = new System.Windows.Forms.GroupBox();
+            this.cbxTllUSE = new System.Windows.Forms.ComboBox();
+            this.lblTll = new System.Windows.Forms.Label();
+            this.cbxTllNOTE = new System.Windows.Forms.ComboBox();
+            this.cbxTllFC = new System.Windows.Forms.ComboBox();
+            this.tabCavityRatio = new System.Windows.Forms.TabPage();
+            this.pnlTcr = new System.Windows.Forms.Panel();
+            this.tbxTcrHCC = new System.Windows.Forms.TextBox();
+            this.tbxTcrRL = new System.Windows.Forms.TextBox();
+            this.pbxTcrDrawing = new System.Windows.Forms.PictureBox();
+            this.lblTcrRL = new System.Windows.Forms.Label();
+            this.tbxTcrHRC = new System.Windows.Forms.TextBox();
+            this.tbxTcrRW = new System.Windows.Forms.TextBox();
+            this.tbxTcrHFC = new System.Windows.Forms.TextBox();
+            this.lblTcrRW = new System.Windows.Forms.Label();
+            this.lblTcr = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.lblTcrNote = new System.Windows.Forms.Label();
+            this.lblTcrHeights = new System.Windows.Forms.Label();
+            this.lblTcrCCR = new System.Windows.Forms.Label();
+            this.lblTcrFCR = new System.Windows.Forms.Label();
+            this.lblTcrRCR = new System.Windows.Forms.Label();
+            this.tabReflectances = new System.Windows.Forms.TabPage();
+            this.pnlTrMCR = new System.Windows.Forms.Panel();
+            this.lblTfMCRnote = new System.Windows.Forms.Label();
+            this.gbxTrF = new System.Windows.Forms.GroupBox();
+            this.cbxTrF = new System.Windows.Forms.ComboBox();
+            this.finishRefectanceBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.finishBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.materialRefDataSet = new LightingDesign.materialRefDataSet();
+            this.gbxTrFT = new System.Windows.Forms.GroupBox();
+            this.cbxTrFT = new System.Windows.Forms.ComboBox();
+            this.gbxTrFR = new System.Windows.Forms.GroupBox();
+            this.tbxTrFR = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.pnlTrECR = new System.Windows.Forms.Panel();
+            this.lblTrECFnote = new System.Windows.Forms.Label();
+            this.gbxTrECR = new System.Windows.Forms.GroupBox();
+            this.tbxTrECR = new System.Windows.Forms.TextBox();
+            this.percentWallRefeffectiveCeilingRefBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.effCeilingRefDataSet = new LightingDesign.effCeilingRefDataSet();
+            this.gbxTrCR = new System.Windows.Forms.GroupBox();
+            this.cbxTrCR = new System.Windows.Forms.ComboBox();
+            this.gbxTrBR = new System.Windows.Forms.GroupBox();
+            this.cbxTrBR = new System.Windows.Forms.ComboBox();
+            this.gbxTrWR = new System.Windows.Forms.GroupBox();
+            this.cbxTrWR = new System.Windows.Forms.ComboBox();
+            this.lblTr = new System.Windows.Forms.Label();
+            this.tabCU = new System.Windows.Forms.TabPage();
+            this.pnlTcuLLFcu = new System.Windows.Forms.Panel();
+            this.gbxTcuLLFcu12 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu12SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu12FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource14 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource15 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource12 = new System.Windows.Forms.BindingSource(this.components);
+            this._2x43LcuDataSet = new LightingDesign._2x43LcuDataSet();
+            this.cbxTcuLLFcu12RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu12WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu12ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu12FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu12RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu12WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu12ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu10 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu10SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu10FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource12 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource13 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource10 = new System.Windows.Forms.BindingSource(this.components);
+            this._2x2PcuDataSet = new LightingDesign._2x2PcuDataSet();
+            this.cbxTcuLLFcu10RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu10WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu10ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu10FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu10RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu10WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu10ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu11 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu11SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu11FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource13 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource14 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource11 = new System.Windows.Forms.BindingSource(this.components);
+            this._2x4P3LcuDataSet = new LightingDesign._2x4P3LcuDataSet();
+            this.cbxTcuLLFcu11RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu11WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu11ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu11FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu11RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu11WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu11ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu9 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu9SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu9FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource11 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource12 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource9 = new System.Windows.Forms.BindingSource(this.components);
+            this._2x4PcuDataSet = new LightingDesign._2x4PcuDataSet();
+            this.cbxTcuLLFcu9RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu9WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu9ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu9FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu9RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu9WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu9ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu8 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu8SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu8FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource7 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource8 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource8 = new System.Windows.Forms.BindingSource(this.components);
+            this._400w_HBcuDataSet = new LightingDesign._400w_HBcuDataSet();
+            this.cbxTcuLLFcu8RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu8WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu8ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu8FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu8RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu8WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu8ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu4 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu4SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu4FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource3 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource4 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource4 = new System.Windows.Forms.BindingSource(this.components);
+            this._2L_STRIPcuDataSet = new LightingDesign._2L_STRIPcuDataSet();
+            this.cbxTcuLLFcu4RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu4WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu4ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu4FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu4RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu4WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu4ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu7 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu7SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu7FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource6 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource7 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource7 = new System.Windows.Forms.BindingSource(this.components);
+            this._6in_CFcuDataSet = new LightingDesign._6in_CFcuDataSet();
+            this.cbxTcuLLFcu7RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu7WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu7ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu7FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu7RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu7WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu7ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu3 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu3SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu3FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource2 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource3 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource3 = new System.Windows.Forms.BindingSource(this.components);
+            this._1x4cuDataSet = new LightingDesign._1x4cuDataSet();
+            this.cbxTcuLLFcu3RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu3WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu3ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu3FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu3RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu3WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu3ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu6 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu6SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu6FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource5 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource6 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource6 = new System.Windows.Forms.BindingSource(this.components);
+            this._8in_CFcuDataSet = new LightingDesign._8in_CFcuDataSet();
+            this.cbxTcuLLFcu6RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu6WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu6ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu6FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu6RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu6WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu6ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu1 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu1SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu1FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this._2x4cuDataSet = new LightingDesign._2x4cuDataSet();
+            this.cbxTcuLLFcu1RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu1WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu1ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu1FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu1RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu1WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu1ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu5 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu5SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu5FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource4 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource5 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource5 = new System.Windows.Forms.BindingSource(this.components);
+            this._2L_INDcuDataSet = new LightingDesign._2L_INDcuDataSet();
+            this.cbxTcuLLFcu5RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu5WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu5ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu5FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu5RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu5WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu5ECR = new System.Windows.Forms.Label();
+            this.gbxTcuLLFcu2 = new System.Windows.Forms.GroupBox();
+            this.lblTcuLLFcu2SC = new System.Windows.Forms.Label();
+            this.tbxTcuLLFcu2FCU = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource2 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefBindingSource2 = new System.Windows.Forms.BindingSource(this.components);
+            this._2x2cuDataSet = new LightingDesign._2x2cuDataSet();
+            this.cbxTcuLLFcu2RCR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu2WR = new System.Windows.Forms.ComboBox();
+            this.cbxTcuLLFcu2ECR = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFcu2FCU = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu2RCR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu2WR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu2ECR = new System.Windows.Forms.Label();
+            this.lblTcuLLFcu = new System.Windows.Forms.Label();
+            this.lblTcuLLFcuNOTE = new System.Windows.Forms.Label();
+            this.tabCUadjEFC = new System.Windows.Forms.TabPage();
+            this.pnlTcuaM = new System.Windows.Forms.Panel();
+            this.gbxTcuaMcua = new System.Windows.Forms.GroupBox();
+            this.tbxTcuaMcua = new System.Windows.Forms.TextBox();
+            this.lblTcuaM = new System.Windows.Forms.Label();
+            this.gbxTcuaM20pEFCR = new System.Windows.Forms.GroupBox();
+            this.tbxTcuaM20pEFCR = new System.Windows.Forms.TextBox();
+            this.gbxTcuaMcum = new System.Windows.Forms.GroupBox();
+            this.tbxTcuaMcum = new System.Windows.Forms.TextBox();
+            this.pnlTcua0 = new System.Windows.Forms.Panel();
+            this.gbxTcua0cum = new System.Windows.Forms.GroupBox();
+            this.tbxTcua0cum = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource10 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource11 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentCeilingRefBindingSource2 = new System.Windows.Forms.BindingSource(this.components);
+            this._0efcrDataSet = new LightingDesign._0efcrDataSet();
+            this.gbxTcua0rcr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua0rcr = new System.Windows.Forms.ComboBox();
+            this.gbxTcua0ecr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua0ecr = new System.Windows.Forms.ComboBox();
+            this.gbxTcua0wr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua0wr = new System.Windows.Forms.ComboBox();
+            this.lblTcua0 = new System.Windows.Forms.Label();
+            this.pnlTcua10 = new System.Windows.Forms.Panel();
+            this.gbxTcua10cum = new System.Windows.Forms.GroupBox();
+            this.tbxTcua10cum = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource9 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource10 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentCeilingRefBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this._10efcrDataSet = new LightingDesign._10efcrDataSet();
+            this.gbxTcua10rcr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua10rcr = new System.Windows.Forms.ComboBox();
+            this.gbxTcua10ecr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua10ecr = new System.Windows.Forms.ComboBox();
+            this.gbxTcua10wr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua10wr = new System.Windows.Forms.ComboBox();
+            this.lblTcua10 = new System.Windows.Forms.Label();
+            this.lblTcua = new System.Windows.Forms.Label();
+            this.pnlTcua30 = new System.Windows.Forms.Panel();
+            this.gbxTcua30cum = new System.Windows.Forms.GroupBox();
+            this.tbxTcua30cum = new System.Windows.Forms.TextBox();
+            this.percentWallRefcuBindingSource8 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentBaseRefpercentWallRefBindingSource9 = new System.Windows.Forms.BindingSource(this.components);
+            this.percentCeilingRefBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this._30efcrDataSet = new LightingDesign._30efcrDataSet();
+            this.gbxTcua30rcr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua30rcr = new System.Windows.Forms.ComboBox();
+            this.gbxTcua30ecr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua30ecr = new System.Windows.Forms.ComboBox();
+            this.gbxTcua30wr = new System.Windows.Forms.GroupBox();
+            this.cbxTcua30wr = new System.Windows.Forms.ComboBox();
+            this.lblTcua30 = new System.Windows.Forms.Label();
+            this.tabLLF = new System.Windows.Forms.TabPage();
+            this.pnlTcuLLFllf = new System.Windows.Forms.Panel();
+            this.gbxTllfLLF = new System.Windows.Forms.GroupBox();
+            this.tbxTllfLLF = new System.Windows.Forms.TextBox();
+            this.gbxTllfTask = new System.Windows.Forms.GroupBox();
+            this.cbxTllfTask = new System.Windows.Forms.ComboBox();
+            this.lblTcuLLFllfNOTE = new System.Windows.Forms.Label();
+            this.lblTcuLLFllf = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.tabInterpolation = new System.Windows.Forms.TabPage();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.gbxTiI4 = new System.Windows.Forms.GroupBox();
+            this.lblTiI4yL = new System.Windows.Forms.Label();
+            this.lblTiI4x = new System.Windows.Forms.Label();
+            this.lblTiI4y2 = new System.Windows.Forms.Label();
+            this.lblTiI4x2 = new System.Windows.Forms.Label();
+            this.lblTiI4y1 = new System.Windows.Forms.Label();
+            this.lblTiI4x1 = new System.Windows.Forms.Label();
+            this.lblTiI4y = new System.Windows.Forms.Label();
+            this.tbxTiI4y2 = new System.Windows.Forms.TextBox();
+            this.tbxTiI4y1 = new System.Windows.Forms.TextBox();
+            this.tbxTiI4x2 = new System.Windows.Forms.TextBox();
+            this.tbxTiI4x = new System.Windows.Forms.TextBox();
+            this.tbxTiI4x1 = new System.Windows.Forms.TextBox();
+            this.gbxTiI3 = new System.Windows.Forms.GroupBox();
+            this.lblTiI3yL = new System.Windows.Forms.Label();
+            this.lblTiI3x = new System.Windows.Forms.Label();
+            this.lblTiI3y2 = new System.Windows.Forms.Label();
+            this.lblTiI3x2 = new System.Windows.Forms.Label();
+            this.lblTiI3y1 = new System.Windows.Forms.Label();
+            this.lblTiI3x1 = new System.Windows.Forms.Label();
+            this.lblTiI3y = new System.Windows.Forms.Label();
+            this.tbxTiI3y2 = new System.Windows.Forms.TextBox();
+            this.tbxTiI3y1 = new System.Windows.Forms.TextBox();
+            this.tbxTiI3x2 = new System.Windows.Forms.TextBox();
+            this.tbxTiI3x = new System.Windows.Forms.TextBox();
+            this.tbxTiI3x1 = new System.Windows.Forms.TextBox();
+            this.gbxTiI2 = new System.Windows.Forms.GroupBox();
+            this.lblTiI2yL = new System.Windows.Forms.Label();
+            this.lblTiI2x = new System.Windows.Forms.Label();
+            this.lblTiI2y2 = new System.Windows.Forms.Label();
+            this.lblTiI2x2 = new System.Windows.Forms.Label();
+            this.lblTiI2y1 = new System.Windows.Forms.Label();
+            this.lblTiI2x1 = new System.Windows.Forms.Label();
+            this.lblTiI2y = new System.Windows.Forms.Label();
+            this.tbxTiI2y2 = new System.Windows.Forms.TextBox();
+            this.tbxTiI2y1 = new System.Windows.Forms.TextBox();
+            this.tbxTiI2x2 = new System.Windows.Forms.TextBox();
+            this.tbxTiI2x = new System.Windows.Forms.TextBox();
+            this.tbxTiI2x1 = new System.Windows.Forms.TextBox();
+            this.gbxTiI1 = new System.Windows.Forms.GroupBox();
+            this.lblTiI1yL = new System.Windows.Forms.Label();
+            this.lblTiI1x = new System.Windows.Forms.Label();
+            this.lblTiI1y2 = new System.Windows.Forms.Label();
+            this.lblTiI1x2 = new System.Windows.Forms.Label();
+            this.lblTiI1y1 = new System.Windows.Forms.Label();
+            this.lblTiI1x1 = new System.Windows.Forms.Label();
+            this.lblTiI1y = new System.Windows.Forms.Label();
+            this.tbxTiI1y2 = new System.Windows.Forms.TextBox();
+            this.tbxTiI1y1 = new System.Windows.Forms.TextBox();
+            this.tbxTiI1x2 = new System.Windows.Forms.TextBox();
+            this.tbxTiI1x = new System.Windows.Forms.TextBox();
+            this.tbxTiI1x1 = new System.Windows.Forms.TextBox();
+            this.lblTi = new System.Windows.Forms.Label();
+            this.tabFootCandles = new System.Windows.Forms.TabPage();
+            this.pnlFC = new System.Windows.Forms.Panel();
+            this.gbxFCoutput = new System.Windows.Forms.GroupBox();
+            this.lblFCafcLabel = new System.Windows.Forms.Label();
+            this.lblFCafc = new System.Windows.Forms.Label();
+            this.gbxFCinput = new System.Windows.Forms.GroupBox();
+            this.tbxFClampLF = new System.Windows.Forms.TextBox();
+            this.tbxFCcou = new System.Windows.Forms.TextBox();
+            this.gbxFClampInfo = new System.Windows.Forms.GroupBox();
+            this.lblFCwatts = new System.Windows.Forms.Label();
+            this.lblFClumens = new System.Windows.Forms.Label();
+            this.tbxFClumens = new System.Windows.Forms.TextBox();
+            this.typelampsBindingSource2 = new System.Windows.Forms.BindingSource(this.components);
+            this.typeBindingSource2 = new System.Windows.Forms.BindingSource(this.components);
+            this.lampsDataSet = new LightingDesign.lampsDataSet();
+            this.tbxFCwatts = new System.Windows.Forms.TextBox();
+            this.btnFClampC = new System.Windows.Forms.Button();
+            this.tbxFCrl = new System.Windows.Forms.TextBox();
+            this.lblFCqof = new System.Windows.Forms.Label();
+            this.lblFCrl = new System.Windows.Forms.Label();
+            this.nudFCqof = new System.Windows.Forms.NumericUpDown();
+            this.tbxFCrw = new System.Windows.Forms.TextBox();
+            this.lblFClampLF = new System.Windows.Forms.Label();
+            this.lblFCrw = new System.Windows.Forms.Label();
+            this.lblFClampCN = new System.Windows.Forms.Label();
+            this.lblFCcou = new System.Windows.Forms.Label();
+            this.cbxFClampCN = new System.Windows.Forms.ComboBox();
+            this.lblFClampT = new System.Windows.Forms.Label();
+            this.lblFClampQPF = new System.Windows.Forms.Label();
+            this.cbxFClampT = new System.Windows.Forms.ComboBox();
+            this.nudlampQPF = new System.Windows.Forms.NumericUpDown();
+            this.lblFC = new System.Windows.Forms.Label();
+            this.tabFixtures = new System.Windows.Forms.TabPage();
+            this.pnlF = new System.Windows.Forms.Panel();
+            this.gbxFoutput = new System.Windows.Forms.GroupBox();
+            this.lblFqofLabel = new System.Windows.Forms.Label();
+            this.lblFqof = new System.Windows.Forms.Label();
+            this.gbxFinput = new System.Windows.Forms.GroupBox();
+            this.tbxFlampLF = new System.Windows.Forms.TextBox();
+            this.tbxFcou = new System.Windows.Forms.TextBox();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.lblFwatts = new System.Windows.Forms.Label();
+            this.tbxFwatts = new System.Windows.Forms.TextBox();
+            this.typelampsBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.typeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.lblFlumens = new System.Windows.Forms.Label();
+            this.tbxFlumens = new System.Windows.Forms.TextBox();
+            this.btnFlampC = new System.Windows.Forms.Button();
+            this.tbxFrl = new System.Windows.Forms.TextBox();
+            this.lblFmfc = new System.Windows.Forms.Label();
+            this.lblFrl = new System.Windows.Forms.Label();
+            this.nudFmfc = new System.Windows.Forms.NumericUpDown();
+            this.tbxFrw = new System.Windows.Forms.TextBox();
+            this.lblFlampLF = new System.Windows.Forms.Label();
+            this.lblFrw = new System.Windows.Forms.Label();
+            this.lblFlampCN = new System.Windows.Forms.Label();
+            this.lblFcou = new System.Windows.Forms.Label();
+            this.cbxFlampCN = new System.Windows.Forms.ComboBox();
+            this.lblFlampT = new System.Windows.Forms.Label();
+            this.lblFlampQPF = new System.Windows.Forms.Label();
+            this.cbxFlampT = new System.Windows.Forms.ComboBox();
+            this.nudFlampQPF = new System.Windows.Forms.NumericUpDown();
+            this.lblF = new System.Windows.Forms.Label();
+            this.tabSpacing = new System.Windows.Forms.TabPage();
+            this.pnlSMASBF = new System.Windows.Forms.Panel();
+            this.gbxSmasbf90 = new System.Windows.Forms.GroupBox();
+            this.tbxSmasbfSC90 = new System.Windows.Forms.TextBox();
+            this.tbxSmasbf90 = new System.Windows.Forms.TextBox();
+            this.lblSmasbfSC90 = new System.Windows.Forms.Label();
+            this.tbxSmasbfMH90 = new System.Windows.Forms.TextBox();
+            this.lblSmasbfMH90 = new System.Windows.Forms.Label();
+            this.gbxSmasbf = new System.Windows.Forms.GroupBox();
+            this.tbxSmasbfSC = new System.Windows.Forms.TextBox();
+            this.tbxSmasbf = new System.Windows.Forms.TextBox();
+            this.lblSmasbfSC = new System.Windows.Forms.Label();
+            this.tbxSmasbfMH = new System.Windows.Forms.TextBox();
+            this.lblSmasbfMH = new System.Windows.Forms.Label();
+            this.lblSmasbf = new System.Windows.Forms.Label();
+            this.pnlSA = new System.Windows.Forms.Panel();
+            this.gbxSAceiling = new System.Windows.Forms.GroupBox();
+            this.rdoSAod = new System.Windows.Forms.RadioButton();
+            this.rdoSA4x2 = new System.Windows.Forms.RadioButton();
+            this.rdoSA2x2 = new System.Windows.Forms.RadioButton();
+            this.rdoSA2x4 = new System.Windows.Forms.RadioButton();
+            this.lblSAc = new System.Windows.Forms.Label();
+            this.lblSAr = new System.Windows.Forms.Label();
+            this.lblSAws = new System.Windows.Forms.Label();
+            this.lblSAs = new System.Windows.Forms.Label();
+            this.lblSAl = new System.Windows.Forms.Label();
+            this.tbxSAcws = new System.Windows.Forms.TextBox();
+            this.tbxSArws = new System.Windows.Forms.TextBox();
+            this.tbxSAcs = new System.Windows.Forms.TextBox();
+            this.tbxSArs = new System.Windows.Forms.TextBox();
+            this.tbxSAnfpc = new System.Windows.Forms.TextBox();
+            this.tbxSAnfpr = new System.Windows.Forms.TextBox();
+            this.gbxSAdll = new System.Windows.Forms.GroupBox();
+            this.tbxSAdll = new System.Windows.Forms.TextBox();
+            this.lblSA = new System.Windows.Forms.Label();
+            this.pnlS = new System.Windows.Forms.Panel();
+            this.gbxSceiling = new System.Windows.Forms.GroupBox();
+            this.rdoSod = new System.Windows.Forms.RadioButton();
+            this.rdoS4x2 = new System.Windows.Forms.RadioButton();
+            this.rdoS2x2 = new System.Windows.Forms.RadioButton();
+            this.rdoS2x4 = new System.Windows.Forms.RadioButton();
+            this.tbxScws = new System.Windows.Forms.TextBox();
+            this.tbxSrws = new System.Windows.Forms.TextBox();
+            this.lblSws = new System.Windows.Forms.Label();
+            this.lblSs = new System.Windows.Forms.Label();
+            this.lblSl = new System.Windows.Forms.Label();
+            this.tbxScs = new System.Windows.Forms.TextBox();
+            this.tbxSrs = new System.Windows.Forms.TextBox();
+            this.lblSc = new System.Windows.Forms.Label();
+            this.lblSr = new System.Windows.Forms.Label();
+            this.tbxSnfpc = new System.Windows.Forms.TextBox();
+            this.tbxSnfpr = new System.Windows.Forms.TextBox();
+            this.gbxSdll = new System.Windows.Forms.GroupBox();
+            this.tbxSdll = new System.Windows.Forms.TextBox();
+            this.lblS = new System.Windows.Forms.Label();
+            this.tabCircuit = new System.Windows.Forms.TabPage();
+            this.pnlC = new System.Windows.Forms.Panel();
+            this.gbxCoutput = new System.Windows.Forms.GroupBox();
+            this.lblCqofLabel = new System.Windows.Forms.Label();
+            this.lblCqof = new System.Windows.Forms.Label();
+            this.gbxCinput = new System.Windows.Forms.GroupBox();
+            this.gbxClampInfo = new System.Windows.Forms.GroupBox();
+            this.lblCwatts = new System.Windows.Forms.Label();
+            this.tbxCwatts = new System.Windows.Forms.TextBox();
+            this.typelampsBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.typeBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.lblClumens = new System.Windows.Forms.Label();
+            this.tbxClumens = new System.Windows.Forms.TextBox();
+            this.nudCcdl = new System.Windows.Forms.NumericUpDown();
+            this.lblCcdl = new System.Windows.Forms.Label();
+            this.btnClampC = new System.Windows.Forms.Button();
+            this.tbxCamps = new System.Windows.Forms.TextBox();
+            this.lblCbf = new System.Windows.Forms.Label();
+            this.nudCbf = new System.Windows.Forms.NumericUpDown();
+            this.tbxCvolts = new System.Windows.Forms.TextBox();
+            this.lblCvolts = new System.Windows.Forms.Label();
+            this.lblClampCN = new System.Windows.Forms.Label();
+            this.lblCamps = new System.Windows.Forms.Label();
+            this.cbxClampCN = new System.Windows.Forms.ComboBox();
+            this.lblClampT = new System.Windows.Forms.Label();
+            this.lblClampQPF = new System.Windows.Forms.Label();
+            this.cbxClampT = new System.Windows.Forms.ComboBox();
+            this.nudClampQPF = new System.Windows.Forms.NumericUpDown();
+            this.lblC = new System.Windows.Forms.Label();
+            this.tabHelp = new System.Windows.Forms.TabPage();
+            this.btnHelp = new System.Windows.Forms.Button();
+            this.pnlHelp = new System.Windows.Forms.Panel();
+            this.lblIndex1 = new System.Windows.Forms.Label();
+            this.lblIndex = new System.Windows.Forms.Label();
+            this.llbSupport = new System.Windows.Forms.LinkLabel();
+            this.lblFeedback1 = new System.Windows.Forms.Label();
+            this.llbFeedback = new System.Windows.Forms.LinkLabel();
+            this.lblSupport1 = new System.Windows.Forms.Label();
+            this.lblSupport = new System.Windows.Forms.Label();
+            this.lblFeedback = new System.Windows.Forms.Label();
+            this.useTableAdapter = new LightingDesign.lightLevelsDataSetTableAdapters.UseTableAdapter();
+            this.fcTableAdapter = new LightingDesign.lightLevelsDataSetTableAdapters.fcTableAdapter();
+            this.percentBaseRefTableAdapter = new LightingDesign.effCeilingRefDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter = new LightingDesign.effCeilingRefDataSetTableAdapters.percentWallRefTableAdapter();
+            this.effectiveCeilingRefTableAdapter = new LightingDesign.effCeilingRefDataSetTableAdapters.effectiveCeilingRefTableAdapter();
+            this.finishTableAdapter = new LightingDesign.materialRefDataSetTableAdapters.FinishTableAdapter();
+            this.reflectanceTableAdapter = new LightingDesign.materialRefDataSetTableAdapters.ReflectanceTableAdapter();
+            this.percentBaseRefTableAdapter1 = new LightingDesign._2x4cuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter1 = new LightingDesign._2x4cuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter = new LightingDesign._2x4cuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter2 = new LightingDesign._2x2cuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter2 = new LightingDesign._2x2cuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter1 = new LightingDesign._2x2cuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter3 = new LightingDesign._1x4cuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter3 = new LightingDesign._1x4cuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter2 = new LightingDesign._1x4cuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter4 = new LightingDesign._2L_STRIPcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter4 = new LightingDesign._2L_STRIPcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter3 = new LightingDesign._2L_STRIPcuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter5 = new LightingDesign._2L_INDcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter5 = new LightingDesign._2L_INDcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter4 = new LightingDesign._2L_INDcuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter6 = new LightingDesign._8in_CFcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter6 = new LightingDesign._8in_CFcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter5 = new LightingDesign._8in_CFcuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter7 = new LightingDesign._6in_CFcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter7 = new LightingDesign._6in_CFcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter6 = new LightingDesign._6in_CFcuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter8 = new LightingDesign._400w_HBcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter8 = new LightingDesign._400w_HBcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter7 = new LightingDesign._400w_HBcuDataSetTableAdapters.cuTableAdapter();
+            this.percentCeilingRefTableAdapter = new LightingDesign._30efcrDataSetTableAdapters.percentCeilingRefTableAdapter();
+            this.percentWallRefTableAdapter9 = new LightingDesign._30efcrDataSetTableAdapters.percentWallRefTableAdapter();
+            this.efcrTableAdapter = new LightingDesign._30efcrDataSetTableAdapters.efcrTableAdapter();
+            this.percentCeilingRefTableAdapter1 = new LightingDesign._10efcrDataSetTableAdapters.percentCeilingRefTableAdapter();
+            this.percentWallRefTableAdapter10 = new LightingDesign._10efcrDataSetTableAdapters.percentWallRefTableAdapter();
+            this.efcrTableAdapter1 = new LightingDesign._10efcrDataSetTableAdapters.efcrTableAdapter();
+            this.percentCeilingRefTableAdapter2 = new LightingDesign._0efcrDataSetTableAdapters.percentCeilingRefTableAdapter();
+            this.percentWallRefTableAdapter11 = new LightingDesign._0efcrDataSetTableAdapters.percentWallRefTableAdapter();
+            this.efcrTableAdapter2 = new LightingDesign._0efcrDataSetTableAdapters.efcrTableAdapter();
+            this.typeTableAdapter = new LightingDesign.lampsDataSetTableAdapters.typeTableAdapter();
+            this.lampsTableAdapter = new LightingDesign.lampsDataSetTableAdapters.lampsTableAdapter();
+            this.percentBaseRefTableAdapter9 = new LightingDesign._2x4PcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter12 = new LightingDesign._2x4PcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter8 = new LightingDesign._2x4PcuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter10 = new LightingDesign._2x2PcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter13 = new LightingDesign._2x2PcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter9 = new LightingDesign._2x2PcuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter11 = new LightingDesign._2x4P3LcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter14 = new LightingDesign._2x4P3LcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter10 = new LightingDesign._2x4P3LcuDataSetTableAdapters.cuTableAdapter();
+            this.percentBaseRefTableAdapter12 = new LightingDesign._2x43LcuDataSetTableAdapters.percentBaseRefTableAdapter();
+            this.percentWallRefTableAdapter15 = new LightingDesign._2x43LcuDataSetTableAdapters.percentWallRefTableAdapter();
+            this.cuTableAdapter11 = new LightingDesign._2x43LcuDataSetTableAdapters.cuTableAdapter();
+            this.llbVisit = new System.Windows.Forms.LinkLabel();
+            this.tclLD.SuspendLayout();
+            this.tabWelcome.SuspendLayout();
+            this.tabTables.SuspendLayout();
+            this.tclTables.SuspendLayout();
+            this.tabLightLevels.SuspendLayout();
+            this.pnlTll.SuspendLayout();
+            this.gbxTllFC.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.usefcBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.useBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lightLevelsDataSet)).BeginInit();
+            this.gbxTllTASK.SuspendLayout();
+            this.gbxTllUSE.SuspendLayout();
+            this.tabCavityRatio.SuspendLayout();
+            this.pnlTcr.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbxTcrDrawing)).BeginInit();
+            this.tabReflectances.SuspendLayout();
+            this.pnlTrMCR.SuspendLayout();
+            this.gbxTrF.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.finishRefectanceBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.finishBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.materialRefDataSet)).BeginInit();
+            this.gbxTrFT.SuspendLayout();
+            this.gbxTrFR.SuspendLayout();
+            this.pnlTrECR.SuspendLayout();
+            this.gbxTrECR.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefeffectiveCeilingRefBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.effCeilingRefDataSet)).BeginInit();
+            this.gbxTrCR.SuspendLayout();
+            this.gbxTrBR.SuspendLayout();
+            this.gbxTrWR.SuspendLayout();
+            this.tabCU.SuspendLayout();
+            this.pnlTcuLLFcu.SuspendLayout();
+            this.gbxTcuLLFcu12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._2x43LcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._2x2PcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._2x4P3LcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._2x4PcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._400w_HBcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._2L_STRIPcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._6in_CFcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._1x4cuDataSet)).BeginInit();
+            this.gbxTcuLLFcu6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._8in_CFcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._2x4cuDataSet)).BeginInit();
+            this.gbxTcuLLFcu5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._2L_INDcuDataSet)).BeginInit();
+            this.gbxTcuLLFcu2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefBindingSource2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._2x2cuDataSet)).BeginInit();
+            this.tabCUadjEFC.SuspendLayout();
+            this.pnlTcuaM.SuspendLayout();
+            this.gbxTcuaMcua.SuspendLayout();
+            this.gbxTcuaM20pEFCR.SuspendLayout();
+            this.gbxTcuaMcum.SuspendLayout();
+            this.pnlTcua0.SuspendLayout();
+            this.gbxTcua0cum.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentCeilingRefBindingSource2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._0efcrDataSet)).BeginInit();
+            this.gbxTcua0rcr.SuspendLayout();
+            this.gbxTcua0ecr.SuspendLayout();
+            this.gbxTcua0wr.SuspendLayout();
+            this.pnlTcua10.SuspendLayout();
+            this.gbxTcua10cum.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentCeilingRefBindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._10efcrDataSet)).BeginInit();
+            this.gbxTcua10rcr.SuspendLayout();
+            this.gbxTcua10ecr.SuspendLayout();
+            this.gbxTcua10wr.SuspendLayout();
+            this.pnlTcua30.SuspendLayout();
+            this.gbxTcua30cum.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.percentWallRefcuBindingSource8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentBaseRefpercentWallRefBindingSource9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentCeilingRefBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._30efcrDataSet)).BeginInit();
+            this.gbxTcua30rcr.SuspendLayout();
+            this.gbxTcua30ecr.SuspendLayout();
+            this.gbxTcua30wr.SuspendLayout();
+            this.tabLLF.SuspendLayout();
+            this.pnlTcuLLFllf.SuspendLayout();
+            this.gbxTllfLLF.SuspendLayout();
+            this.gbxTllfTask.SuspendLayout();
+            this.tabInterpolation.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.gbxTiI4.SuspendLayout();
+            this.gbxTiI3.SuspendLayout();
+            this.gbxTiI2.SuspendLayout();
+            this.gbxTiI1.SuspendLayout();
+            this.tabFootCandles.SuspendLayout();
+            this.pnlFC.SuspendLayout();
+            this.gbxFCoutput.SuspendLayout();
+            this.gbxFCinput.SuspendLayout();
+            this.gbxFClampInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.typelampsBindingSource2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.typeBindingSource2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lampsDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudFCqof)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudlampQPF)).BeginInit();
+            this.tabFixtures.SuspendLayout();
+            this.pnlF.SuspendLayout();
+            this.gbxFoutput.SuspendLayout();
+            this.gbxFinput.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.typelampsBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.typeBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudFmfc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudFlampQPF)).BeginInit();
+            this.tabSpacing.SuspendLayout();
+            this.pnlSMASBF.SuspendLayout();
+            this.gbxSmasbf90.SuspendLayout();
+            this.gbxSmasbf.SuspendLayout();
+            this.pnlSA.SuspendLayout();
+            this.gbxSAceiling.SuspendLayout();
+            this.gbxSAdll.SuspendLayout();
+            this.pnlS.SuspendLayout();
+            this.gbxSceiling.SuspendLayout();
+            this.gbxSdll.SuspendLayout();
+            this.tabCircuit.SuspendLayout();
+            this.pnlC.SuspendLayout();
+            this.gbxCoutput.SuspendLayout();
+            this.gbxCinput.SuspendLayout();
+            this.gbxClampInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.typelampsBindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.typeBindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudCcdl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudCbf)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudClampQPF)).BeginInit();
+            this.tabHelp.SuspendLayout();
+            this.pnlHelp.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // llbDisclaimer
+            // 
+            this.llbDisclaimer.AutoSize = true;
+            this.llbDisclaimer.BackColor = System.Drawing.Color.Transparent;
+            this.llbDisclaimer.Location = new System.Drawing.Point(671, 496);
+            this.llbDisclaimer.Name = "llbDisclaimer";
+            this.llbDisclaimer.Size = new System.Drawing.Size(55, 13);
+            this.llbDisclaimer.TabIndex = 0;
+            this.llbDisclaimer.TabStop = true;
+            this.llbDisclaimer.Text = "Disclaimer";
+            this.llbDisclaimer.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llbDisclaimer_LinkClicked);
+            // 
+            // tclLD
+            // 
+            this.tclLD.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.tclLD.Controls.Add(this.tabWelcome);
+            this.tclLD.Controls.Add(this.tabTables);
+            this.tclLD.Controls.Add(this.tabFootCandles);
+            this.tclLD.Controls.Add(this.tabFixtures);
+            this.tclLD.Controls.Add(this.tabSpacing);
+            this.tclLD.Controls.Add(this.tabCircuit);
+            this.tclLD.Controls.Add(this.tabHelp);
+            this.tclLD.ItemSize = new System.Drawing.Size(96, 18);
+            this.tclLD.Location = new System.Drawing.Point(0, 0);
+            this.tclLD.Name = "tclLD";
+            this.tclLD.SelectedIndex = 0;
+            this.tclLD.Size = new System.Drawing.Size(796, 570);
+            this.tclLD.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+            this.tclLD.TabIndex = 0;
+            this.tclLD.TabStop = false;
+            // 
+            // tabWelcome
+            // 
+            this.tabWelcome.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.tabWelcome.Controls.Add(this.lblWelcomeNote);
+            this.tabWelcome.Controls.Add(this.lblLightingDesign);
+            this.tabWelcome.Controls.Add(this.lblCopyright);
+            this.tabWelcome.Controls.Add(this.llbDisclaimer);
+            this.tabWelcome.Location = new System.Drawing.Point(4, 22);
+            this.tabWelcome.Name = "tabWelcome";
+            this.tabWelcome.Padding = new System.Windows.Forms.Padding(3);
+            this.tabWelcome.Size = new System.Drawing.Size(788, 544);
+            this.tabWelcome.TabIndex = 0;
+            this.tabWelcome.Text = "Welcome";
+            this.tabWelcome.UseVisualStyleBackColor = true;
+            // 
+            // lblWelcomeNote
+            // 
+            this.lblWelcomeNote.AutoSize = true;
+            this.lblWelcomeNote.BackColor = System.Drawing.Color.Transparent;
+            this.lblWelcomeNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWelcomeNote.Location = new System.Drawing.Point(217, 191);
+            this.lblWelcomeNote.Name = "lblWelcomeNote";
+            this.lblWelcomeNote.Size = new System.Drawing.Size(354, 24);
+            this.lblWelcomeNote.TabIndex = 7;
+            this.lblWelcomeNote.Text = "Lumen Method of Calculating Illumination";
+            this.lblWelcomeNote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblLightingDesign
+            // 
+            this.lblLightingDesign.AutoSize = true;
+            this.lblLightingDesign.BackColor = System.Drawing.Color.Transparent;
+            this.lblLightingDesign.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLightingDesign.Location = new System.Drawing.Point(268, 141);
+            this.lblLightingDesign.Name = "lblLightingDesign";
+            this.lblLightingDesign.Size = new System.Drawing.Size(253, 37);
+            this.lblLightingDesign.TabIndex = 5;
+            this.lblLightingDesign.Text = "Lighting Design";
+            // 
+            // lblCopyright
+            // 
+            this.lblCopyright.AutoSize = true;
+            this.lblCopyright.BackColor = System.Drawing.Color.Transparent;
+            this.lblCopyright.Location = new System.Drawing.Point(314, 512);
+            this.lblCopyright.Name = "lblCopyright";
+            this.lblCopyright.Size = new System.Drawing.Size(160, 13);
+            this.lblCopyright.TabIndex = 6;
+            this.lblCopyright.Text = "Copyright 2008 Brightfield Works";
+            // 
+            // tabTables
+            // 
+            this.tabTables.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.tabTables.Controls.Add(this.tclTables);
+            this.tabTables.Location = new System.Drawing.Point(4, 22);
+            this.tabTables.Name = "tabTables";
+            this.tabTables.Size = new System.Drawing.Size(788, 544);
+            this.tabTables.TabIndex = 5;
+            this.tabTables.Text = "Step 1";
+            this.tabTables.UseVisualStyleBackColor = true;
+            // 
+            // tclTables
+            // 
+            this.tclTables.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.tclTables.Controls.Add(this.tabLightLevels);
+            this.tclTables.Controls.Add(this.tabCavityRatio);
+            this.tclTables.Controls.Add(this.tabReflectances);
+            this.tclTables.Controls.Add(this.tabCU);
+            this.tclTables.Controls.Add(this.tabCUadjEFC);
+            this.tclTables.Controls.Add(this.tabLLF);
+            this.tclTables.Controls.Add(this.tabInterpolation);
+            this.tclTables.Location = new System.Drawing.Point(0, 0);
+            this.tclTables.Name = "tclTables";
+            this.tclTables.SelectedIndex = 0;
+            this.tclTables.Size = new System.Drawing.Size(792, 548);
+            this.tclTables.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+            this.tclTables.TabIndex = 0;
+            this.tclTables.TabStop = false;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
         }
     }
 }
