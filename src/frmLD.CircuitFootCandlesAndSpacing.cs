@@ -303,9 +303,9 @@ namespace LightingDesign {
                 FCllf = 0;
             }
 
-            if (nudlampQPF.Text != "") {
-                if (nudlampQPF.Value.ToString() != "0") {
-                    FClqpf = Convert.ToDouble(nudlampQPF.Value);
+            if (nudFClampQPF.Text != "") {
+                if (nudFClampQPF.Value.ToString() != "0") {
+                    FClqpf = Convert.ToDouble(nudFClampQPF.Value);
                 } else {
                     FClqpf = 0;
                 }
@@ -444,29 +444,29 @@ namespace LightingDesign {
             }
         }
 
-        private void nudlampQPF_Click(object sender, EventArgs e) {
-            nudlampQPF.Select(0, 3);
+        private void nudFClampQPF_Click(object sender, EventArgs e) {
+            nudFClampQPF.Select(0, 3);
         }
 
-        private void nudlampQPF_Enter(object sender, EventArgs e) {
-            nudlampQPF.Select(0, 3);
+        private void nudFClampQPF_Enter(object sender, EventArgs e) {
+            nudFClampQPF.Select(0, 3);
         }
 
-        private void nudlampQPF_KeyPress(object sender, KeyPressEventArgs e) {
+        private void nudFClampQPF_KeyPress(object sender, KeyPressEventArgs e) {
             if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
-                nudlampQPF.Select(0, 3);
+                nudFClampQPF.Select(0, 3);
             }
         }
 
-        private void nudlampQPF_KeyUp(object sender, KeyEventArgs e) {
+        private void nudFClampQPF_KeyUp(object sender, KeyEventArgs e) {
             fcUpdate();
         }
 
-        private void nudlampQPF_ValueChanged(object sender, EventArgs e) {
-            if (Regex.IsMatch(Convert.ToString(nudlampQPF.Value), @"[^0-9]")) {
+        private void nudFClampQPF_ValueChanged(object sender, EventArgs e) {
+            if (Regex.IsMatch(Convert.ToString(nudFClampQPF.Value), @"[^0-9]")) {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             } else {
                 fcUpdate();

@@ -51,7 +51,7 @@ namespace LightingDesign
             this.tbxTcrHFC = new System.Windows.Forms.TextBox();
             this.lblTcrRW = new System.Windows.Forms.Label();
             this.lblTcr = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
+            this.lblTcrRatios = new System.Windows.Forms.Label();
             this.lblTcrNote = new System.Windows.Forms.Label();
             this.lblTcrHeights = new System.Windows.Forms.Label();
             this.lblTcrCCR = new System.Windows.Forms.Label();
@@ -59,7 +59,7 @@ namespace LightingDesign
             this.lblTcrRCR = new System.Windows.Forms.Label();
             this.tabReflectances = new System.Windows.Forms.TabPage();
             this.pnlTrMCR = new System.Windows.Forms.Panel();
-            this.lblTfMCRnote = new System.Windows.Forms.Label();
+            this.lblTrMCRnote = new System.Windows.Forms.Label();
             this.gbxTrF = new System.Windows.Forms.GroupBox();
             this.cbxTrF = new System.Windows.Forms.ComboBox();
             this.finishRefectanceBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -69,9 +69,9 @@ namespace LightingDesign
             this.cbxTrFT = new System.Windows.Forms.ComboBox();
             this.gbxTrFR = new System.Windows.Forms.GroupBox();
             this.tbxTrFR = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblTrMCR = new System.Windows.Forms.Label();
             this.pnlTrECR = new System.Windows.Forms.Panel();
-            this.lblTrECFnote = new System.Windows.Forms.Label();
+            this.lblTrECRnote = new System.Windows.Forms.Label();
             this.gbxTrECR = new System.Windows.Forms.GroupBox();
             this.tbxTrECR = new System.Windows.Forms.TextBox();
             this.percentWallRefeffectiveCeilingRefBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -317,9 +317,9 @@ namespace LightingDesign
             this.cbxTllfTask = new System.Windows.Forms.ComboBox();
             this.lblTcuLLFllfNOTE = new System.Windows.Forms.Label();
             this.lblTcuLLFllf = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.lblTcuLLFllfNOTE2 = new System.Windows.Forms.Label();
             this.tabInterpolation = new System.Windows.Forms.TabPage();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.pnlTi = new System.Windows.Forms.Panel();
             this.gbxTiI4 = new System.Windows.Forms.GroupBox();
             this.lblTiI4yL = new System.Windows.Forms.Label();
             this.lblTiI4x = new System.Windows.Forms.Label();
@@ -403,7 +403,7 @@ namespace LightingDesign
             this.lblFClampT = new System.Windows.Forms.Label();
             this.lblFClampQPF = new System.Windows.Forms.Label();
             this.cbxFClampT = new System.Windows.Forms.ComboBox();
-            this.nudlampQPF = new System.Windows.Forms.NumericUpDown();
+            this.nudFClampQPF = new System.Windows.Forms.NumericUpDown();
             this.lblFC = new System.Windows.Forms.Label();
             this.tabFixtures = new System.Windows.Forms.TabPage();
             this.pnlF = new System.Windows.Forms.Panel();
@@ -413,7 +413,7 @@ namespace LightingDesign
             this.gbxFinput = new System.Windows.Forms.GroupBox();
             this.tbxFlampLF = new System.Windows.Forms.TextBox();
             this.tbxFcou = new System.Windows.Forms.TextBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gbxFlampInfo = new System.Windows.Forms.GroupBox();
             this.lblFwatts = new System.Windows.Forms.Label();
             this.tbxFwatts = new System.Windows.Forms.TextBox();
             this.typelampsBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -717,7 +717,7 @@ namespace LightingDesign
             this.gbxTllfLLF.SuspendLayout();
             this.gbxTllfTask.SuspendLayout();
             this.tabInterpolation.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.pnlTi.SuspendLayout();
             this.gbxTiI4.SuspendLayout();
             this.gbxTiI3.SuspendLayout();
             this.gbxTiI2.SuspendLayout();
@@ -731,12 +731,12 @@ namespace LightingDesign
             ((System.ComponentModel.ISupportInitialize)(this.typeBindingSource2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lampsDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudFCqof)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudlampQPF)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudFClampQPF)).BeginInit();
             this.tabFixtures.SuspendLayout();
             this.pnlF.SuspendLayout();
             this.gbxFoutput.SuspendLayout();
             this.gbxFinput.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.gbxFlampInfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.typelampsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.typeBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudFmfc)).BeginInit();

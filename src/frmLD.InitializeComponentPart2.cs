@@ -205,7 +205,7 @@ namespace LightingDesign
             this.pnlTcr.Controls.Add(this.tbxTcrHFC);
             this.pnlTcr.Controls.Add(this.lblTcrRW);
             this.pnlTcr.Controls.Add(this.lblTcr);
-            this.pnlTcr.Controls.Add(this.label4);
+            this.pnlTcr.Controls.Add(this.lblTcrRatios);
             this.pnlTcr.Controls.Add(this.lblTcrNote);
             this.pnlTcr.Controls.Add(this.lblTcrHeights);
             this.pnlTcr.Controls.Add(this.lblTcrCCR);
@@ -318,15 +318,15 @@ namespace LightingDesign
             this.lblTcr.TabIndex = 0;
             this.lblTcr.Text = "Cavity Ratios";
             // 
-            // label4
+            // lblTcrRatios
             // 
-            this.label4.BackColor = System.Drawing.Color.Transparent;
-            this.label4.Location = new System.Drawing.Point(631, 72);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(90, 26);
-            this.label4.TabIndex = 0;
-            this.label4.Text = "Ratios";
-            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblTcrRatios.BackColor = System.Drawing.Color.Transparent;
+            this.lblTcrRatios.Location = new System.Drawing.Point(631, 72);
+            this.lblTcrRatios.Name = "lblTcrRatios";
+            this.lblTcrRatios.Size = new System.Drawing.Size(90, 26);
+            this.lblTcrRatios.TabIndex = 0;
+            this.lblTcrRatios.Text = "Ratios";
+            this.lblTcrRatios.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblTcrNote
             // 
@@ -398,27 +398,27 @@ namespace LightingDesign
             // pnlTrMCR
             // 
             this.pnlTrMCR.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlTrMCR.Controls.Add(this.lblTfMCRnote);
+            this.pnlTrMCR.Controls.Add(this.lblTrMCRnote);
             this.pnlTrMCR.Controls.Add(this.gbxTrF);
             this.pnlTrMCR.Controls.Add(this.gbxTrFT);
             this.pnlTrMCR.Controls.Add(this.gbxTrFR);
-            this.pnlTrMCR.Controls.Add(this.label1);
+            this.pnlTrMCR.Controls.Add(this.lblTrMCR);
             this.pnlTrMCR.Location = new System.Drawing.Point(28, 39);
             this.pnlTrMCR.Name = "pnlTrMCR";
             this.pnlTrMCR.Size = new System.Drawing.Size(354, 445);
             this.pnlTrMCR.TabIndex = 0;
             // 
-            // lblTfMCRnote
+            // lblTrMCRnote
             // 
-            this.lblTfMCRnote.AutoSize = true;
-            this.lblTfMCRnote.BackColor = System.Drawing.Color.Transparent;
-            this.lblTfMCRnote.Location = new System.Drawing.Point(40, 394);
-            this.lblTfMCRnote.Name = "lblTfMCRnote";
-            this.lblTfMCRnote.Size = new System.Drawing.Size(271, 39);
-            this.lblTfMCRnote.TabIndex = 4;
-            this.lblTfMCRnote.Text = "Note: Specific surface reflectances are usually available\r\nfrom paint companies, c" +
+            this.lblTrMCRnote.AutoSize = true;
+            this.lblTrMCRnote.BackColor = System.Drawing.Color.Transparent;
+            this.lblTrMCRnote.Location = new System.Drawing.Point(40, 394);
+            this.lblTrMCRnote.Name = "lblTrMCRnote";
+            this.lblTrMCRnote.Size = new System.Drawing.Size(271, 39);
+            this.lblTrMCRnote.TabIndex = 4;
+            this.lblTrMCRnote.Text = "Note: Specific surface reflectances are usually available\r\nfrom paint companies, c" +
                 "eliling tile manufacturers,\r\nand manufacturers of other finishes.";
-            this.lblTfMCRnote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblTrMCRnote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // gbxTrF
             // 
@@ -504,22 +504,22 @@ namespace LightingDesign
             this.tbxTrFR.TabStop = false;
             this.tbxTrFR.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // label1
+            // lblTrMCR
             // 
-            this.label1.AutoSize = true;
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(25, 14);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(301, 50);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Reflectance Values of Various\r\nMaterials and Colors";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblTrMCR.AutoSize = true;
+            this.lblTrMCR.BackColor = System.Drawing.Color.Transparent;
+            this.lblTrMCR.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTrMCR.Location = new System.Drawing.Point(25, 14);
+            this.lblTrMCR.Name = "lblTrMCR";
+            this.lblTrMCR.Size = new System.Drawing.Size(301, 50);
+            this.lblTrMCR.TabIndex = 0;
+            this.lblTrMCR.Text = "Reflectance Values of Various\r\nMaterials and Colors";
+            this.lblTrMCR.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // pnlTrECR
             // 
             this.pnlTrECR.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlTrECR.Controls.Add(this.lblTrECFnote);
+            this.pnlTrECR.Controls.Add(this.lblTrECRnote);
             this.pnlTrECR.Controls.Add(this.gbxTrECR);
             this.pnlTrECR.Controls.Add(this.gbxTrCR);
             this.pnlTrECR.Controls.Add(this.gbxTrBR);
@@ -530,18 +530,18 @@ namespace LightingDesign
             this.pnlTrECR.Size = new System.Drawing.Size(354, 445);
             this.pnlTrECR.TabIndex = 1;
             // 
-            // lblTrECFnote
+            // lblTrECRnote
             // 
-            this.lblTrECFnote.AutoSize = true;
-            this.lblTrECFnote.BackColor = System.Drawing.Color.Transparent;
-            this.lblTrECFnote.Location = new System.Drawing.Point(37, 394);
-            this.lblTrECFnote.Name = "lblTrECFnote";
-            this.lblTrECFnote.Size = new System.Drawing.Size(276, 39);
-            this.lblTrECFnote.TabIndex = 3;
-            this.lblTrECFnote.Text = "Note: If the luminaires are recessed or surface-mounted\r\n(Ceiling Cavity Ratio = 0" +
+            this.lblTrECRnote.AutoSize = true;
+            this.lblTrECRnote.BackColor = System.Drawing.Color.Transparent;
+            this.lblTrECRnote.Location = new System.Drawing.Point(37, 394);
+            this.lblTrECRnote.Name = "lblTrECRnote";
+            this.lblTrECRnote.Size = new System.Drawing.Size(276, 39);
+            this.lblTrECRnote.TabIndex = 3;
+            this.lblTrECRnote.Text = "Note: If the luminaires are recessed or surface-mounted\r\n(Ceiling Cavity Ratio = 0" +
                 "), the effective ceiling reflectance\r\nis the same as the reflectance of the ceilin" +
                 "g itself.";
-            this.lblTrECFnote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblTrECRnote.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // gbxTrECR
             // 

@@ -504,7 +504,7 @@ namespace LightingDesign {
             this.gbxFCinput.Controls.Add(this.lblFClampT);
             this.gbxFCinput.Controls.Add(this.lblFClampQPF);
             this.gbxFCinput.Controls.Add(this.cbxFClampT);
-            this.gbxFCinput.Controls.Add(this.nudlampQPF);
+            this.gbxFCinput.Controls.Add(this.nudFClampQPF);
             this.gbxFCinput.Location = new System.Drawing.Point(66, 65);
             this.gbxFCinput.Name = "gbxFCinput";
             this.gbxFCinput.Size = new System.Drawing.Size(499, 229);
@@ -774,27 +774,27 @@ namespace LightingDesign {
             this.cbxFClampT.TabIndex = 0;
             this.cbxFClampT.SelectedIndexChanged += new System.EventHandler(this.cbxFClampT_SelectedIndexChanged);
             // 
-            // nudlampQPF
+            // nudFClampQPF
             // 
-            this.nudlampQPF.Location = new System.Drawing.Point(263, 131);
-            this.nudlampQPF.Minimum = new decimal(new int[] {
+            this.nudFClampQPF.Location = new System.Drawing.Point(263, 131);
+            this.nudFClampQPF.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.nudlampQPF.Name = "nudlampQPF";
-            this.nudlampQPF.Size = new System.Drawing.Size(53, 20);
-            this.nudlampQPF.TabIndex = 6;
-            this.nudlampQPF.Value = new decimal(new int[] {
+            this.nudFClampQPF.Name = "nudFClampQPF";
+            this.nudFClampQPF.Size = new System.Drawing.Size(53, 20);
+            this.nudFClampQPF.TabIndex = 6;
+            this.nudFClampQPF.Value = new decimal(new int[] {
             3,
             0,
             0,
             0});
-            this.nudlampQPF.ValueChanged += new System.EventHandler(this.nudlampQPF_ValueChanged);
-            this.nudlampQPF.Click += new System.EventHandler(this.nudlampQPF_Click);
-            this.nudlampQPF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nudlampQPF_KeyUp);
-            this.nudlampQPF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nudlampQPF_KeyPress);
-            this.nudlampQPF.Enter += new System.EventHandler(this.nudlampQPF_Enter);
+            this.nudFClampQPF.ValueChanged += new System.EventHandler(this.nudFClampQPF_ValueChanged);
+            this.nudFClampQPF.Click += new System.EventHandler(this.nudFClampQPF_Click);
+            this.nudFClampQPF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nudFClampQPF_KeyUp);
+            this.nudFClampQPF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nudFClampQPF_KeyPress);
+            this.nudFClampQPF.Enter += new System.EventHandler(this.nudFClampQPF_Enter);
             // 
             // lblFC
             // 
@@ -868,7 +868,7 @@ namespace LightingDesign {
             // 
             this.gbxFinput.Controls.Add(this.tbxFlampLF);
             this.gbxFinput.Controls.Add(this.tbxFcou);
-            this.gbxFinput.Controls.Add(this.groupBox1);
+            this.gbxFinput.Controls.Add(this.gbxFlampInfo);
             this.gbxFinput.Controls.Add(this.btnFlampC);
             this.gbxFinput.Controls.Add(this.tbxFrl);
             this.gbxFinput.Controls.Add(this.lblFmfc);
@@ -915,18 +915,18 @@ namespace LightingDesign {
             this.tbxFcou.Click += new System.EventHandler(this.tbxFcou_Click);
             this.tbxFcou.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxFcou_KeyPress);
             // 
-            // groupBox1
+            // gbxFlampInfo
             // 
-            this.groupBox1.Controls.Add(this.lblFwatts);
-            this.groupBox1.Controls.Add(this.tbxFwatts);
-            this.groupBox1.Controls.Add(this.lblFlumens);
-            this.groupBox1.Controls.Add(this.tbxFlumens);
-            this.groupBox1.Location = new System.Drawing.Point(69, 93);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(170, 71);
-            this.groupBox1.TabIndex = 11;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Selected Lamp Specs";
+            this.gbxFlampInfo.Controls.Add(this.lblFwatts);
+            this.gbxFlampInfo.Controls.Add(this.tbxFwatts);
+            this.gbxFlampInfo.Controls.Add(this.lblFlumens);
+            this.gbxFlampInfo.Controls.Add(this.tbxFlumens);
+            this.gbxFlampInfo.Location = new System.Drawing.Point(69, 93);
+            this.gbxFlampInfo.Name = "gbxFlampInfo";
+            this.gbxFlampInfo.Size = new System.Drawing.Size(170, 71);
+            this.gbxFlampInfo.TabIndex = 11;
+            this.gbxFlampInfo.TabStop = false;
+            this.gbxFlampInfo.Text = "Selected Lamp Specs";
             // 
             // lblFwatts
             // 

@@ -94,7 +94,7 @@ namespace LightingDesign
         private Label lblFClampT;
         private Label lblFClampQPF;
         private ComboBox cbxFClampT;
-        private NumericUpDown nudlampQPF;
+        private NumericUpDown nudFClampQPF;
         private Label lblFC;
         private Panel pnlF;
         private GroupBox gbxFoutput;
@@ -149,7 +149,7 @@ namespace LightingDesign
         private Label lblTcrFCR;
         private Label lblTcrRCR;
         private Label lblTcrCCR;
-        private Label label4;
+        private Label lblTcrRatios;
         private Label lblTcrHeights;
         private TextBox tbxTcrRL;
         private Label lblTcrRL;
@@ -197,7 +197,7 @@ namespace LightingDesign
         private GroupBox gbxTrFT;
         private ComboBox cbxTrFT;
         private GroupBox gbxTrFR;
-        private Label label1;
+        private Label lblTrMCR;
         /// <summary>
         /// A lookup through this data set goes three levels deep: base reflectance, then wall
         /// reflectance, then effective ceiling reflectance. Changing the selection at an outer
@@ -222,13 +222,13 @@ namespace LightingDesign
         private materialRefDataSetTableAdapters.FinishTableAdapter finishTableAdapter;
         private BindingSource finishRefectanceBindingSource;
         private materialRefDataSetTableAdapters.ReflectanceTableAdapter reflectanceTableAdapter;
-        private Label lblTrECFnote;
-        private Label lblTfMCRnote;
+        private Label lblTrECRnote;
+        private Label lblTrMCRnote;
         private TabPage tabCU;
         private TabPage tabCUadjEFC;
         private Panel pnlTcr;
         private TabPage tabInterpolation;
-        private Panel panel1;
+        private Panel pnlTi;
         private GroupBox gbxTiI1;
         private Label lblTi;
         private TextBox tbxTiI1y2;
@@ -527,7 +527,7 @@ namespace LightingDesign
         private GroupBox gbxClampInfo;
         private Label lblCwatts;
         private Label lblClumens;
-        private GroupBox groupBox1;
+        private GroupBox gbxFlampInfo;
         private Label lblFwatts;
         private Label lblFlumens;
         private TextBox tbxFlampLF;
@@ -539,7 +539,7 @@ namespace LightingDesign
         private Label lblTcuLLFllfNOTE;
         private TextBox tbxTllfLLF;
         private Label lblTcuLLFllf;
-        private Label label6;
+        private Label lblTcuLLFllfNOTE2;
         private ComboBox cbxTllfTask;
         private GroupBox gbxTllfTask;
         private GroupBox gbxTllfLLF;
