@@ -120,9 +120,9 @@ namespace LightingDesign {
         }
 
         private void nudClampQPF_KeyPress(object sender, KeyPressEventArgs e) {
-            // Only digits and backspace (char 8) get through. The decimal point is refused because
+            // Only digits and backspace get through. The decimal point is refused because
             // this box takes whole numbers.
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -153,7 +153,7 @@ namespace LightingDesign {
         }
 
         private void nudCbf_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -182,7 +182,7 @@ namespace LightingDesign {
         }
 
         private void nudCcdl_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -209,7 +209,7 @@ namespace LightingDesign {
         private void tbxCamps_KeyPress(object sender, KeyPressEventArgs e) {
             // Unlike the whole-number boxes, these boxes also accept '.' so decimal values can be
             // typed.
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -232,7 +232,7 @@ namespace LightingDesign {
         }
 
         private void tbxCvolts_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -369,7 +369,7 @@ namespace LightingDesign {
         }
 
         private void tbxFCrl_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -389,7 +389,7 @@ namespace LightingDesign {
         }
 
         private void tbxFCrw_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -409,7 +409,7 @@ namespace LightingDesign {
         }
 
         private void tbxFCcou_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -429,7 +429,7 @@ namespace LightingDesign {
         }
 
         private void tbxFClampLF_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -453,7 +453,7 @@ namespace LightingDesign {
         }
 
         private void nudFClampQPF_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -482,7 +482,7 @@ namespace LightingDesign {
         }
 
         private void nudFCqof_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;
@@ -820,7 +820,7 @@ namespace LightingDesign {
         }
 
         private void tbxSAnfpr_KeyPress(object sender, KeyPressEventArgs e) {
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)8) {
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) {
                 e.Handled = false;
             } else {
                 e.Handled = true;

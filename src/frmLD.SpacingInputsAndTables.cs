@@ -39,10 +39,9 @@ namespace LightingDesign
 
         private void tbxSAnfpc_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits (48–57), '.' (46) and backspace (8) get through. Every other key,
-            // including control keys, is swallowed. This does not stop a second dot, which the
-            // TextChanged pattern catches.
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            // Only digits, '.' and backspace get through. Every other key, including control keys,
+            // is swallowed. This does not stop a second dot, which the TextChanged pattern catches.
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxSAnfpc_TextChanged(object sender, EventArgs e)
@@ -71,7 +70,7 @@ namespace LightingDesign
 
         private void tbxSmasbfSC_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxSmasbfSC_TextChanged(object sender, EventArgs e)
@@ -96,7 +95,7 @@ namespace LightingDesign
 
         private void tbxSmasbfMH_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxSmasbfMH_TextChanged(object sender, EventArgs e)
@@ -121,7 +120,7 @@ namespace LightingDesign
 
         private void tbxSmasbfSC90_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxSmasbfSC90_TextChanged(object sender, EventArgs e)
@@ -146,7 +145,7 @@ namespace LightingDesign
 
         private void tbxSmasbfMH90_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxSmasbfMH90_TextChanged(object sender, EventArgs e)
@@ -278,7 +277,7 @@ namespace LightingDesign
 
         private void tbxTcrHCC_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxTcrHCC_TextChanged(object sender, EventArgs e)
@@ -303,7 +302,7 @@ namespace LightingDesign
 
         private void tbxTcrHRC_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxTcrHRC_TextChanged(object sender, EventArgs e)
@@ -328,7 +327,7 @@ namespace LightingDesign
 
         private void tbxTcrHFC_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxTcrHFC_TextChanged(object sender, EventArgs e)
@@ -353,7 +352,7 @@ namespace LightingDesign
 
         private void tbxTcrRL_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxTcrRL_TextChanged(object sender, EventArgs e)
@@ -378,7 +377,7 @@ namespace LightingDesign
 
         private void tbxTcrRW_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxTcrRW_TextChanged(object sender, EventArgs e)
@@ -1009,7 +1008,7 @@ namespace LightingDesign
 
         private void tbxTcuaM20pEFCR_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxTcuaM20pEFCR_TextChanged(object sender, EventArgs e)
@@ -1034,7 +1033,7 @@ namespace LightingDesign
 
         private void tbxTcuaMcum_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == 46 || e.KeyChar == 8) e.Handled = false; else e.Handled = true;
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)Keys.Back) e.Handled = false; else e.Handled = true;
         }
 
         private void tbxTcuaMcum_TextChanged(object sender, EventArgs e)
