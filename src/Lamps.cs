@@ -143,8 +143,7 @@ namespace LightingDesign
                 // DefaultView.Find needs a sort on the searched column, so the sort is set first;
                 // Find returns -1 when the number is absent, and a CurrencyManager given a
                 // negative Position moves to the first row.
-                int pos = lampsTable.DefaultView.Find(oldNum);      // find position row with new save name
-                lampsManager.Position = pos;        // position
+                lampsManager.Position = lampsTable.DefaultView.Find(oldNum);      // find position row with new save name
 
                 MessageBox.Show("Record saved.", "Save", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 SetState("View"); // enter View State
@@ -355,9 +354,7 @@ namespace LightingDesign
         // Validate data
         private bool ValidateData()
         {
-            bool isValid = true;
-
-            return isValid;
+            return true;
         }
 
 

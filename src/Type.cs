@@ -179,8 +179,7 @@ namespace LightingDesign
                 // Sorting the view by Type lets Find look up the row again after EndCurrentEdit,
                 // since a new or renamed row may have moved in the order. Find returns -1 when
                 // there is no match.
-                int x = typeTable.DefaultView.Find(myType);
-                typeManager.Position = x;
+                typeManager.Position = typeTable.DefaultView.Find(myType);
 
                 MessageBox.Show("Record saved.", "Save",
                         MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -543,8 +543,8 @@ namespace LightingDesign {
                     // Open ceiling: the spacing divides the full length evenly, and the wall gap
                     // is half a spacing. Example: 40 / 4 gives a spacing of 10 and a wall gap of
                     // 5.
-                    Srs = Frl / (Snfpr - 0);
-                    Scs = Frw / (Snfpc - 0);
+                    Srs = Frl / Snfpr;
+                    Scs = Frw / Snfpc;
                     Srws = Srs / 2;
                     Scws = Scs / 2;
                 } else if (Sceiling == 1) {
@@ -645,8 +645,8 @@ namespace LightingDesign {
             // Fmfc is not needed here because the fixture counts come directly from the user.
             if (Fqof > 0 && Frl > 0 && Frw > 0 && SAnfpr > 0 && SAnfpc > 0) {
                 if (SAceiling == 0) {
-                    SArs = Frl / (SAnfpr - 0);
-                    SAcs = Frw / (SAnfpc - 0);
+                    SArs = Frl / SAnfpr;
+                    SAcs = Frw / SAnfpc;
                     SArws = SArs / 2;
                     SAcws = SAcs / 2;
                 } else if (SAceiling == 1) {

@@ -475,20 +475,17 @@ namespace LightingDesign
         private void llbSupport_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Process.Start uses the shell here, so the URL opens in the default browser.
-            ProcessStartInfo sInfo = new ProcessStartInfo(e.Link.LinkData.ToString());
-            Process.Start(sInfo);
+            Process.Start(new ProcessStartInfo(e.Link.LinkData.ToString()));
         }
 
         private void llbFeedback_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ProcessStartInfo sInfo = new ProcessStartInfo(e.Link.LinkData.ToString());
-            Process.Start(sInfo);
+            Process.Start(new ProcessStartInfo(e.Link.LinkData.ToString()));
         }
 
         private void llbVisit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ProcessStartInfo sInfo = new ProcessStartInfo(e.Link.LinkData.ToString());
-            Process.Start(sInfo);
+            Process.Start(new ProcessStartInfo(e.Link.LinkData.ToString()));
         }
         #endregion
 
@@ -576,7 +573,7 @@ namespace LightingDesign
             // stay in use.
             if (System.Text.RegularExpressions.Regex.IsMatch(tbxFrl.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
-                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error); ;
+                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -605,7 +602,7 @@ namespace LightingDesign
         { // verify entry of decimal numbers only
             if (System.Text.RegularExpressions.Regex.IsMatch(tbxFrw.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
-                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error); ;
+                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -634,7 +631,7 @@ namespace LightingDesign
         { // verify entry of decimal numbers only
             if (System.Text.RegularExpressions.Regex.IsMatch(tbxFcou.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
-                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error); ;
+                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -663,7 +660,7 @@ namespace LightingDesign
         { // verify entry of decimal numbers only
             if (System.Text.RegularExpressions.Regex.IsMatch(tbxFlampLF.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
-                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error); ;
+                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -714,7 +711,7 @@ namespace LightingDesign
             // a fraction. That triggers the message instead of an update.
             if (System.Text.RegularExpressions.Regex.IsMatch(Convert.ToString(nudFlampQPF.Value), "[^0-9]"))
             {
-                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error); ;
+                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -754,7 +751,7 @@ namespace LightingDesign
         { // verify entry of decimal numbers only
             if (System.Text.RegularExpressions.Regex.IsMatch(Convert.ToString(nudFmfc.Value), "[^0-9]"))
             {
-                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error); ;
+                MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
