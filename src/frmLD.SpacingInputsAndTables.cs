@@ -12,7 +12,7 @@ namespace LightingDesign
 
     public partial class frmLD : Form, ILicenseKeyProvider
     {
-        #region SA: Surface Area
+        #region SA: Spacing, fixtures per row and column as entered
         private void tbxSAnfpr_TextChanged(object sender, EventArgs e)
         {
             // The pattern matches any text holding two or more dots, or any character other than a
@@ -62,7 +62,7 @@ namespace LightingDesign
 
         #endregion
 
-        #region SMASBF: SUMBOLIC MODEL AREA SB & FRONTAGE
+        #region SMASBF: Spacing, maximum allowable spacing between fixtures
         private void tbxSmasbfSC_Click(object sender, EventArgs e)
         {
             tbxSmasbfSC.SelectAll();
@@ -164,10 +164,10 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TLL: Task Target Light Loss Filter
-        #region TLLupdate: This method updates the light loss filter Diff cleanliness and number of visits per year
+        #region TLL: Tables, light levels
+        #region tLLupdate(): This method shows the note of the selected light level
         /// <summary>
-        /// This method updates the light loss filter Diff cleanliness and number of visits per year
+        /// This method shows the note of the selected light level
         /// </summary>
         private void tLLupdate()
         {
@@ -222,8 +222,8 @@ namespace LightingDesign
         #endregion
         #endregion
 
-        #region TCR: Target Cavity Ratio(RCR, CCR and FCR)
-        #region tCRupdate: This method updates the CCR, RCR and FCR box values
+        #region TCR: Tables, cavity ratios (RCR, CCR and FCR)
+        #region tCRupdate(): This method updates the CCR, RCR and FCR box values
         /// <summary>
         /// This method updates the CCR, RCR and FCR box values
         /// </summary>
@@ -396,7 +396,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TEC: Target Effective Ref
+        #region TR: Tables, effective ceiling or floor cavity reflectance
         #region tECRupdate(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -451,7 +451,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU1: Target CU-A: Template 2x4_RCO_E_optic_CU_table
+        #region TCU1: Tables, CU of fixture 1 (2x4cu)
         #region tCU1update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -497,7 +497,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU2: Target CU-B: Template 2x2_RCO_E_optic_CU_table
+        #region TCU2: Tables, CU of fixture 2 (2x2cu)
         #region tCU2update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -506,7 +506,7 @@ namespace LightingDesign
         {
             // fill dataset
             cuTableAdapter1.Fill(_2x2cuDataSet.cu);
-            // The same refill and restore pattern as CU-A, against the 2x2 dataset.
+            // The same refill and restore pattern as fixture 1, against the 2x2 dataset.
             percentWallRefTableAdapter2.Fill(_2x2cuDataSet.percentWallRef);
             percentBaseRefTableAdapter2.Fill(_2x2cuDataSet.percentBaseRef);
 
@@ -539,7 +539,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU3: Target CU-C: Template 1x4_RCO_E_optic_CU_table
+        #region TCU3: Tables, CU of fixture 3 (1x4cu)
         #region tCU3update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -579,7 +579,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU4: Target CU-4: Template 2L_STRIP_RCO_E_optic_CU_table
+        #region TCU4: Tables, CU of fixture 4 (2L_STRIPcu)
         #region tCU4update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -619,7 +619,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU5: Target CU-5: Template 2L_IND_RCO_E_optic_CU_table
+        #region TCU5: Tables, CU of fixture 5 (2L_INDcu)
         #region tCU5update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -659,7 +659,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU6: Target CU-A: Template 8'_CF_RCO_E_optic_CU_table
+        #region TCU6: Tables, CU of fixture 6 (8in_CFcu)
         #region tCU6update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -699,7 +699,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU7: Target CU-A: Template 6" CF_RCO_E_optic_CU_table
+        #region TCU7: Tables, CU of fixture 7 (6in_CFcu)
         #region tCU7update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -739,7 +739,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU8: Target CU-8: Template 400W HB_E_optic_CU_table
+        #region TCU8: Tables, CU of fixture 8 (400w_HBcu)
         #region tCU8update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -779,7 +779,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU9: Target CU-9: Template 2x4'_P_RCO_E_optic_CU_table
+        #region TCU9: Tables, CU of fixture 9 (2x4Pcu)
         #region tCU9update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -820,7 +820,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU10: Target CU-10: Template 2X2P_RCO_E_optic_CU_table
+        #region TCU10: Tables, CU of fixture 10 (2x2Pcu)
         #region tCU10update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -860,7 +860,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU11: Target CU-11: Template 2X4P_3L_RCO_E_optic_CU_table
+        #region TCU11: Tables, CU of fixture 11 (2x4P3Lcu)
         #region tCU11update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -900,7 +900,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCU12: Target CU-12: Template 2X4_3L_RCO_E_optic_CU_table
+        #region TCU12: Tables, CU of fixture 12 (2x43Lcu)
         #region tCU12update(): This method updates the combo box contents and index
         /// <summary>
         /// This method updates the combo box contents and index
@@ -940,7 +940,7 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TLLF: Target Light Loss Method
+        #region TLLF: Tables, light loss factors
         private void cbxTllfTask_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Each task index sets a fixed light loss factor, falling in steps of 0.05 from .7 at
@@ -971,10 +971,10 @@ namespace LightingDesign
         }
         #endregion
 
-        #region TCUA: Target Correlated Color Temperature
-        #region tCUAupdate(): This method updates the combo box contents and index
+        #region TCUA: Tables, CU adjusted for a floor cavity reflectance other than 20 %
+        #region tCUAupdate(): This method multiplies the CU at 20 % by the multiplier
         /// <summary>
-        /// This method updates the combo box contents and index
+        /// This method multiplies the CU at 20 % by the multiplier
         /// </summary>
         private void tCUAupdate()
         {
