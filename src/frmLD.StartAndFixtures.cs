@@ -100,10 +100,6 @@ namespace LightingDesign
         private int tCU12ecr = 0;
         private string tCU12wr = "50";
         private int tCU12rcr = 3;
-        /// <summary>
-        /// Starting values for the two interpolation pairs. In each pair, x lies between x1 and x2,
-        /// and y1 and y2 are the table values at x1 and x2.
-        /// </summary>
         private double tCUA20pValue = 0.631;
         private double tCUAcuM = 1.053;
         private int tCUA30ecr = 0;
@@ -115,6 +111,10 @@ namespace LightingDesign
         private int tCUA0ecr = 0;
         private string tCUA0wr = "50";
         private int tCUA0rcr = 2;
+        /// <summary>
+        /// Starting values for the two interpolation pairs. In each pair, x lies between x1 and x2,
+        /// and y1 and y2 are the table values at x1 and x2.
+        /// </summary>
         private double tI1x = 3.13;
         private double tI1x1 = 3.0;
         private double tI1x2 = 4.0;
