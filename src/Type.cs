@@ -59,7 +59,7 @@ namespace LightingDesign
         }
 
         //====== INITIALIZE MANAGER: ====================================================================
-        private void Types_Load(object sender, System.EventArgs e)
+        private void Type_Load(object sender, System.EventArgs e)
         {
             try
             {
@@ -440,7 +440,7 @@ namespace LightingDesign
             typeAdapter.Dispose();
             typeTable.Dispose();
 
-        } // end Types_Closing();
+        } // end Type_FormClosing()
 
         // The Dispose method handles disposing all resources used by this form and 
         //      all its controls:
@@ -668,7 +668,7 @@ namespace LightingDesign
             this.MaximizeBox = false;
             this.Name = "Type";
             this.Text = "Lamp Types";
-            this.Load += new System.EventHandler(this.Types_Load);
+            this.Load += new System.EventHandler(this.Type_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Type_FormClosing);
             this.gbxLTfind.ResumeLayout(false);
             this.gbxLTfind.PerformLayout();
